@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Web.Routing;
+using Microsoft.Web.Mvc;
+
+namespace System.Web.Mvc {
+    public static class Buttons {
+        public static MvcHtmlString Button(this HtmlHelper helper, string name, string buttonText, HtmlButtonType buttonType) {
+            return helper.Button(name, buttonText, buttonType, null, (IDictionary<string, object>)null);
+        }
+        public static MvcHtmlString Button(this HtmlHelper helper, string name, string buttonText, string onClickMethod) {
+            return helper.Button(name, buttonText, HtmlButtonType.Button, onClickMethod, (IDictionary<string, object>)null);
+        }
+
+        public static MvcHtmlString Button(this HtmlHelper helper, string name, string buttonText, string onClickMethod, object htmlAttributes) {
+            return helper.Button(name, buttonText, HtmlButtonType.Button, onClickMethod, new RouteValueDictionary(htmlAttributes));
+        }
+
+        public static MvcHtmlString Button(this HtmlHelper helper, string name, string buttonText, string onClickMethod, IDictionary<string, object> htmlAttributes) {
+            return MvcHtmlString.Create(ButtonBuilder.Button(name, buttonText, HtmlButtonType.Button, onClickMethod, htmlAttributes).ToString());
+        }
+    }
+}
