@@ -6,6 +6,7 @@ using Dalsavik.Libraries.MVC.Models;
 using Dalsavik.Libraries.TypeInfo;
 
 namespace Dalsavik.Libraries.MVC {
+    using TypeInfo = Dalsavik.Libraries.TypeInfo.TypeInfo;
     [FormCollectionWithType.FormCollectionWithTypeBinder]
     public class FormCollectionWithType : NameValueCollection {
         public FormCollectionWithType()

@@ -16,6 +16,7 @@ using System.Text;
 using System.Xml;
 
 namespace Dalsavik.Libraries.MVC.Models {
+    using TypeInfo = Dalsavik.Libraries.TypeInfo.TypeInfo;
     public interface IRepository {
         void InitializeDataContext();
     }
@@ -122,6 +123,15 @@ namespace Dalsavik.Libraries.MVC.Models {
         public FormMap([Invariant] string ident, params FormMapping[] fm) : base(ident, fm) {}
         public IDictionary<string, object> TextAttributesFor<TProperty>(Expression<Func<TModel, TProperty>> expression) {
             return TextAttributesFor(expression, new Dictionary<string, object>());
+        }
+        public IDictionary<string, object> TextAttributesFor<TProperty>(Expression<Func<TModel, TProperty>> expression, IDictionary<string, object> attributes) {
+            return HtmlAttributes(ExpressionHelper.GetExpressionText(expression), attributes);
+        }
+        public string LabelFor<TProperty>(Expression<Func<TModel, TProperty>> expression) {
+            return Label(ExpressionHelper.GetExpressionText(expression));
+        }
+        public TypeEditTextHandler GetTypeEditTextHandler<TProperty>(Expression<Func<TModel, TProperty>> expression) {
+            return GetTypeEditTextHandler(GetTypeInfo(ExpressionHelper.GetExpressionText(expression)));
         }
     }
     class GuidTypeEditTextHandler : TypeEditTextHandler, TypeFormatter {

@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.Security;
 using System.Web;
-using Dalsavik.Libraries.DBILibrary.MSSql.ADOData;
 using Dalsavik.Libraries.MVC.Models;
 
 namespace Dalsavik.Libraries.MVC.Models {

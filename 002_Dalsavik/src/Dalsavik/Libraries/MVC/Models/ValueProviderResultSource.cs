@@ -5,6 +5,7 @@ using System.Web.Security;
 using Dalsavik.Libraries.TypeInfo;
 
 namespace Dalsavik.Libraries.MVC.Models {
+    using TypeInfo = Dalsavik.Libraries.TypeInfo.TypeInfo;
     public class ValueProviderResultSource : Dalsavik.Libraries.DataFlow.Source, Dalsavik.Libraries.DataFlow.Handler {
         public ValueProviderResultSource(TypeInfo pType, ValueProviderResult vpr) {
             this.ValueProvider = vpr;

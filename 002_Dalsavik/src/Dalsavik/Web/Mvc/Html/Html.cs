@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web.Mvc;
+using System.Web.Mvc.Html;
 using System.Web.Routing;
 using Dalsavik.Libraries.MVC.Models;
 using Dalsavik.Libraries.TypeInfo;
@@ -11,6 +12,9 @@ namespace Dalsavik.Web.Mvc.Html {
     public static partial class DalsavikExtensions {
         public static MvcHtmlString LabelFor<TModel, TProperty>(this HtmlHelper htmlHelper, FormMap<TModel> f, Expression<Func<TModel, TProperty>> expression) where TModel : class {
             return htmlHelper.LabelFor(f.LabelFor(expression), expression);
+        }
+        public static MvcHtmlString LabelFor<TModel, TProperty>(this HtmlHelper htmlHelper, string label, Expression<Func<TModel, TProperty>> expression) {
+            return Label(TagBuilder.CreateSanitizedId(htmlHelper.ViewData.TemplateInfo.GetFullHtmlFieldName(ExpressionHelper.GetExpressionText(expression))), label);
         }
         static MvcHtmlString Label(string id, string label) {
             TagBuilder builder = new TagBuilder("label");
@@ -46,7 +50,10 @@ namespace Dalsavik.Web.Mvc.Html {
             return htmlHelper.TextBoxFor(expression, htmlAttributes, v => v != null ? MvcHtmlString.Create(f.GetTypeEditTextHandler(expression).FormatForEdit(v)) : MvcHtmlString.Empty);
         }
         internal static MvcHtmlString TextBoxFor<TModel, TProperty>(this HtmlHelper<TModel> htmlHelper, Expression<Func<TModel, TProperty>> expression, object htmlAttributes, TextConversion converter) where TModel : class {
-            return htmlHelper.TextBoxFor(expression, new RouteValueDictionary(htmlAttributes), converter);
+            return htmlHelper.TextBoxFor(expression, htmlAttributes as IDictionary<string, object> ?? new RouteValueDictionary(htmlAttributes), converter);
+        }
+        internal static MvcHtmlString TextBoxFor<TModel, TProperty>(this HtmlHelper<TModel> htmlHelper, Expression<Func<TModel, TProperty>> expression, IDictionary<string, object> htmlAttributes, TextConversion converter) where TModel : class {
+            return htmlHelper.TextBox(ExpressionHelper.GetExpressionText(expression), converter(GetValue(htmlHelper, expression)).ToString(), htmlAttributes);
         }
         internal static TProperty GetValue<TModel, TProperty>(HtmlHelper<TModel> htmlHelper, Expression<Func<TModel, TProperty>> expression) where TModel : class {
             TModel model = htmlHelper.ViewData.Model;
