@@ -287,6 +287,25 @@ namespace AttentionStatusEntities {
 			set
 			{
 				User previousValue = this._User.Entity;
+				if (((previousValue != value) 
+							|| (this._User.HasLoadedOrAssignedValue == false)))
+				{
+					if ((previousValue != null))
+					{
+						this._User.Entity = null;
+						previousValue.AttentionStatusUser.Remove(this);
+					}
+					this._User.Entity = value;
+					if ((value != null))
+					{
+						value.AttentionStatusUser.Add(this);
+						this._UserID = value.Id;
+					}
+					else
+					{
+						this._UserID = default(System.Guid);
+					}
+				}
 			}
 		}
 	}
