@@ -4,11 +4,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using Dalsavik.Libraries.DBAccess;
 using System.Linq.Expressions;
-using Dalsavik.Libraries.XAF.Database.Service;
-using Dalsavik.Libraries.Collection;
-using Dalsavik.Libraries.XAF.Database.Layout;
 
 
 namespace WorkOrderEntities

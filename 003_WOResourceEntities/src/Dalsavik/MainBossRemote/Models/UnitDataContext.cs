@@ -59,203 +59,203 @@ namespace Dalsavik.MainBossRemote.Models
 		/// Each table property returns the context's table for that entity type. Queries and
 		/// changes through it share this context's connection, identity cache and change tracking.
 		/// </summary>
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.RelativeLocation> RelativeLocation
+		public System.Data.Linq.Table<global::UnitEntities.RelativeLocation> RelativeLocation
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.RelativeLocation>();
+				return this.GetTable<global::UnitEntities.RelativeLocation>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Location> Location
+		public System.Data.Linq.Table<global::UnitEntities.Location> Location
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Location>();
+				return this.GetTable<global::UnitEntities.Location>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.LocationContainment> LocationContainment
+		public System.Data.Linq.Table<global::UnitEntities.LocationContainment> LocationContainment
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.LocationContainment>();
+				return this.GetTable<global::UnitEntities.LocationContainment>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.TemporaryStorage> TemporaryStorage
+		public System.Data.Linq.Table<global::UnitEntities.TemporaryStorage> TemporaryStorage
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.TemporaryStorage>();
+				return this.GetTable<global::UnitEntities.TemporaryStorage>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.WorkOrder> WorkOrder
+		public System.Data.Linq.Table<global::UnitEntities.WorkOrder> WorkOrder
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.WorkOrder>();
+				return this.GetTable<global::UnitEntities.WorkOrder>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Unit> Unit
+		public System.Data.Linq.Table<global::UnitEntities.Unit> Unit
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Unit>();
+				return this.GetTable<global::UnitEntities.Unit>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.UnitCategory> UnitCategory
+		public System.Data.Linq.Table<global::UnitEntities.UnitCategory> UnitCategory
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.UnitCategory>();
+				return this.GetTable<global::UnitEntities.UnitCategory>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Vendor> Vendor
+		public System.Data.Linq.Table<global::UnitEntities.Vendor> Vendor
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Vendor>();
+				return this.GetTable<global::UnitEntities.Vendor>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Ownership> Ownership
+		public System.Data.Linq.Table<global::UnitEntities.Ownership> Ownership
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Ownership>();
+				return this.GetTable<global::UnitEntities.Ownership>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.AssetCode> AssetCode
+		public System.Data.Linq.Table<global::UnitEntities.AssetCode> AssetCode
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.AssetCode>();
+				return this.GetTable<global::UnitEntities.AssetCode>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.SystemCode> SystemCode
+		public System.Data.Linq.Table<global::UnitEntities.SystemCode> SystemCode
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.SystemCode>();
+				return this.GetTable<global::UnitEntities.SystemCode>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.UnitUsage> UnitUsage
+		public System.Data.Linq.Table<global::UnitEntities.UnitUsage> UnitUsage
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.UnitUsage>();
+				return this.GetTable<global::UnitEntities.UnitUsage>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Contact> Contact
+		public System.Data.Linq.Table<global::UnitEntities.Contact> Contact
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Contact>();
+				return this.GetTable<global::UnitEntities.Contact>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.WorkOrderExpenseModel> WorkOrderExpenseModel
+		public System.Data.Linq.Table<global::UnitEntities.WorkOrderExpenseModel> WorkOrderExpenseModel
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.WorkOrderExpenseModel>();
+				return this.GetTable<global::UnitEntities.WorkOrderExpenseModel>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.AccessCode> AccessCode
+		public System.Data.Linq.Table<global::UnitEntities.AccessCode> AccessCode
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.AccessCode>();
+				return this.GetTable<global::UnitEntities.AccessCode>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.User> User
+		public System.Data.Linq.Table<global::UnitEntities.User> User
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.User>();
+				return this.GetTable<global::UnitEntities.User>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.PostalAddress> PostalAddress
+		public System.Data.Linq.Table<global::UnitEntities.PostalAddress> PostalAddress
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.PostalAddress>();
+				return this.GetTable<global::UnitEntities.PostalAddress>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.PlainRelativeLocation> PlainRelativeLocation
+		public System.Data.Linq.Table<global::UnitEntities.PlainRelativeLocation> PlainRelativeLocation
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.PlainRelativeLocation>();
+				return this.GetTable<global::UnitEntities.PlainRelativeLocation>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Specification> Specification
+		public System.Data.Linq.Table<global::UnitEntities.Specification> Specification
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Specification>();
+				return this.GetTable<global::UnitEntities.Specification>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.SpecificationForm> SpecificationForm
+		public System.Data.Linq.Table<global::UnitEntities.SpecificationForm> SpecificationForm
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.SpecificationForm>();
+				return this.GetTable<global::UnitEntities.SpecificationForm>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.SpecificationFormField> SpecificationFormField
+		public System.Data.Linq.Table<global::UnitEntities.SpecificationFormField> SpecificationFormField
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.SpecificationFormField>();
+				return this.GetTable<global::UnitEntities.SpecificationFormField>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.SpecificationData> SpecificationData
+		public System.Data.Linq.Table<global::UnitEntities.SpecificationData> SpecificationData
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.SpecificationData>();
+				return this.GetTable<global::UnitEntities.SpecificationData>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.Attachment> Attachment
+		public System.Data.Linq.Table<global::UnitEntities.Attachment> Attachment
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.Attachment>();
+				return this.GetTable<global::UnitEntities.Attachment>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.WorkOrderTemplate> WorkOrderTemplate
+		public System.Data.Linq.Table<global::UnitEntities.WorkOrderTemplate> WorkOrderTemplate
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.WorkOrderTemplate>();
+				return this.GetTable<global::UnitEntities.WorkOrderTemplate>();
 			}
 		}
 
-		public System.Data.Linq.Table<global::Dalsavik.MainBossRemote.UnitEntities.TemplateTemporaryStorage> TemplateTemporaryStorage
+		public System.Data.Linq.Table<global::UnitEntities.TemplateTemporaryStorage> TemplateTemporaryStorage
 		{
 			get
 			{
-				return this.GetTable<global::Dalsavik.MainBossRemote.UnitEntities.TemplateTemporaryStorage>();
+				return this.GetTable<global::UnitEntities.TemplateTemporaryStorage>();
 			}
 		}
 
