@@ -1,0 +1,51 @@
+// Stand-in for SQL Server (SQL Server can't be had here): a small TDS server that hands each
+// request to SQLite through Mono.Data.Sqlite. It serves what Mono's SqlClient and LINQ to SQL send.
+// Usage: mono SqlServer.exe <port> <database file> [<T-SQL schema file>]
+// Port 0 picks a free port; the port in use is printed as "Listening on 127.0.0.1:<port>".
+// The schema file is loaded when the database file does not exist yet.
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Mono.Data.Sqlite;
+
+namespace SqlServerStandIn {
+	static class Program {
+		static int Main(string[] args) {
+			if (args.Length < 2) {
+				Console.Error.WriteLine("usage: SqlServer.exe <port> <database file> [<schema.sql>]");
+				return 2;
+			}
+			string file = Path.GetFullPath(args[1]);
+			if (args.Length > 2 && !File.Exists(file)) {
+				try {
+					using (var db = Open(file))
+					using (var cmd = new SqliteCommand(TSql.TranslateScript(File.ReadAllText(args[2])), db))
+						cmd.ExecuteNonQuery();
+				}
+				catch (Exception e) {
+					File.Delete(file);
+					Console.Error.WriteLine("Loading " + args[2] + " failed: " + e.Message);
+					return 1;
+				}
+			}
+			var listener = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
+			listener.Start();
+			Console.WriteLine("Listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+			Console.Out.Flush();
+			for (;;) {
+				TcpClient client = listener.AcceptTcpClient();
+				new Thread(() => new TdsSession(client, file).Run()) { IsBackground = true }.Start();
+			}
+		}
+
+		public static SqliteConnection Open(string file) {
+			var db = new SqliteConnection("Data Source=" + file);
+			db.Open();
+			using (var cmd = new SqliteCommand("PRAGMA busy_timeout=30000", db))
+				cmd.ExecuteNonQuery();
+			return db;
+		}
+	}
+}
