@@ -9,7 +9,7 @@ using Dalsavik.Libraries.MVC.Models;
 /// the shipped schema, and stops it at the end. Use it as an xunit class fixture.
 /// </summary>
 public sealed class StandIn : IDisposable {
-	public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+	static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
 	readonly Process server;
 	readonly string file = Path.Combine(Path.GetTempPath(), "mainboss-" + Guid.NewGuid().ToString("N") + ".sqlite");
 

@@ -36,14 +36,21 @@ namespace SqlServerStandIn {
 					byte type;
 					byte[] msg;
 					while ((msg = ReadMessage(out type)) != null) {
-						switch (type) {
-						case 0x12: PreLogin(); break;
-						case 0x10: Login(msg); break;
-						case 0x01: Execute(Encoding.Unicode.GetString(msg, U32(msg, 0), msg.Length - U32(msg, 0)), null, null); break;
-						case 0x03: Rpc(msg); break;
-						case 0x0E: TransactionRequest(msg); break;
-						case 0x06: Done(0xFD, 0x20, 0, 0); break;
-						default: continue;
+						try {
+							switch (type) {
+							case 0x12: PreLogin(); break;
+							case 0x10: Login(msg); break;
+							case 0x01: Execute(Encoding.Unicode.GetString(msg, U32(msg, 0), msg.Length - U32(msg, 0)), null, null); break;
+							case 0x03: Rpc(msg); break;
+							case 0x0E: TransactionRequest(msg); break;
+							case 0x06: Done(0xFD, 0x20, 0, 0); break;
+							default: continue;
+							}
+						}
+						catch (Exception e) when (!(e is IOException)) {
+							o.SetLength(0);
+							Error(e);
+							Done(0xFD, 2, 0, 0);
 						}
 						Send();
 					}
@@ -135,7 +142,7 @@ namespace SqlServerStandIn {
 		void TransactionRequest(byte[] msg) {
 			int kind = U16(msg, U32(msg, 0));
 			try {
-				using (var cmd = new SqliteCommand(kind == 5 ? "BEGIN" : kind == 7 ? "COMMIT" : "ROLLBACK", db))
+				using (var cmd = new SqliteCommand(kind == 5 ? "BEGIN IMMEDIATE" : kind == 7 ? "COMMIT" : "ROLLBACK", db))
 					cmd.ExecuteNonQuery();
 			}
 			catch (SqliteException e) {
@@ -303,7 +310,7 @@ namespace SqlServerStandIn {
 			case 0x24:
 				var bytes = new byte[16];
 				Array.Copy(m, at, bytes, 0, 16);
-				return new Guid(bytes).ToString();
+				return new Guid(bytes).ToString().ToUpperInvariant();
 			case 0x68:
 				return m[at] != 0 ? 1L : 0L;
 			case 0x6D:
