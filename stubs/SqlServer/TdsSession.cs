@@ -25,6 +25,7 @@ namespace SqlServerStandIn {
 
 		public TdsSession(TcpClient client, string file) {
 			this.client = client;
+			client.NoDelay = true;
 			this.net = client.GetStream();
 			this.file = file;
 		}
@@ -90,15 +91,17 @@ namespace SqlServerStandIn {
 		void Send() {
 			byte[] data = o.ToArray();
 			o.SetLength(0);
+			var packets = new MemoryStream();
 			int chunk = packetSize - 8, id = 1;
 			for (int at = 0; at < data.Length || at == 0; at += chunk, id++) {
 				int n = Math.Min(chunk, data.Length - at);
 				bool last = at + n >= data.Length;
-				net.Write(new byte[] { 4, (byte)(last ? 1 : 0), (byte)((n + 8) >> 8), (byte)(n + 8), 0, 0, (byte)id, 0 }, 0, 8);
-				net.Write(data, at, n);
+				packets.Write(new byte[] { 4, (byte)(last ? 1 : 0), (byte)((n + 8) >> 8), (byte)(n + 8), 0, 0, (byte)id, 0 }, 0, 8);
+				packets.Write(data, at, n);
 				if (last)
 					break;
 			}
+			net.Write(packets.GetBuffer(), 0, (int)packets.Length);
 		}
 		#endregion
 
