@@ -213,6 +213,7 @@ namespace SqlServerStandIn {
 				string statement = statements[i].Key;
 				string verb = statement.TrimStart().Split(' ', '\r', '\n', '\t')[0].ToUpperInvariant();
 				ushort curCmd = (ushort)(verb == "SELECT" || verb == "WITH" ? 0xC1 : verb == "INSERT" ? 0xC3 : verb == "DELETE" ? 0xC4 : verb == "UPDATE" ? 0xC5 : 0);
+				long mark = o.Length;
 				try {
 					using (var cmd = new SqliteCommand(statement, db)) {
 						if (args != null)
@@ -226,6 +227,7 @@ namespace SqlServerStandIn {
 					}
 				}
 				catch (Exception e) {
+					o.SetLength(mark);
 					Error(e);
 					Done(done, 2, curCmd, 0);
 					status = 2;
