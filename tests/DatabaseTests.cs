@@ -14,10 +14,11 @@ public class DatabaseTests : IClassFixture<StandIn> {
 		this.database = database;
 	}
 
+	// The user row comes from plain SQL: this DataContext maps only the user's Id.
 	Guid AddUserWithStatus(int newRequests) {
 		Guid user = Guid.NewGuid();
 		using (var db = new AttentionStatusDataContext(database.ConnectionString)) {
-			db.User.InsertOnSubmit(new User { Id = user });
+			db.ExecuteCommand("INSERT INTO [dbo].[User] ([Id], [UserName]) VALUES ({0}, {1})", user, "user" + newRequests);
 			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = Guid.NewGuid(), UserID = user, NumNewRequests = newRequests });
 			db.SubmitChanges();
 		}
@@ -53,16 +54,16 @@ public class DatabaseTests : IClassFixture<StandIn> {
 
 	[Fact]
 	public void FailedSubmitKeepsNoneOfItsRows() {
-		Guid user = AddUserWithStatus(1), other = Guid.NewGuid();
+		Guid user = AddUserWithStatus(1), fresh = Guid.NewGuid();
 		Guid taken;
 		using (var db = new AttentionStatusDataContext(database.ConnectionString))
 			taken = db.AttentionStatus.Single(s => s.UserID == user).Id;
 		using (var db = new AttentionStatusDataContext(database.ConnectionString)) {
-			db.User.InsertOnSubmit(new User { Id = other });
-			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = taken, UserID = other });
+			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = fresh, UserID = user });
+			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = taken, UserID = user });
 			Assert.Throws<SqlException>(() => db.SubmitChanges());
 		}
 		using (var db = new AttentionStatusDataContext(database.ConnectionString))
-			Assert.False(db.User.Any(u => u.Id == other));
+			Assert.False(db.AttentionStatus.Any(s => s.Id == fresh));
 	}
 }
