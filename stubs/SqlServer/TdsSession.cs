@@ -367,7 +367,7 @@ namespace SqlServerStandIn {
 				W32(0);
 				W16(1);
 				WriteTypeInfo(types[i]);
-				BVarChar(name);
+				BVarChar(name.Length > 128 ? "" : name);
 			}
 			foreach (var row in rows) {
 				W8(0xD1);
