@@ -18,5 +18,14 @@ namespace System.Web.Mvc {
         public static MvcHtmlString Button(this HtmlHelper helper, string name, string buttonText, string onClickMethod, IDictionary<string, object> htmlAttributes) {
             return MvcHtmlString.Create(ButtonBuilder.Button(name, buttonText, HtmlButtonType.Button, onClickMethod, htmlAttributes).ToString());
         }
+
+        /// <summary>
+        /// A button that goes to the action of the current controller; an empty action name means the current action (refresh).
+        /// </summary>
+        public static MvcHtmlString ActionButton(this HtmlHelper helper, string buttonText, string actionName) {
+            if (string.IsNullOrEmpty(actionName))
+                actionName = helper.ViewContext.RouteData.GetRequiredString("action");
+            return helper.Button(null, buttonText, "window.location.href='" + new UrlHelper(helper.ViewContext.RequestContext).Action(actionName) + "'");
+        }
     }
 }
