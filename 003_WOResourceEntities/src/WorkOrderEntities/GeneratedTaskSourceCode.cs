@@ -330,7 +330,7 @@ namespace WorkOrderEntities
 	}
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.WorkOrderState")]
-	public class WorkOrderState : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class WorkOrderState : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
