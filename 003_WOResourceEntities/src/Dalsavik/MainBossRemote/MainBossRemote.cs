@@ -15,10 +15,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using Dalsavik.Libraries;
-using Dalsavik.Libraries.Collection;
 using Dalsavik.Libraries.DBAccess;
 using Dalsavik.Libraries.DBILibrary;
-using Dalsavik.Libraries.HTML;
 using Dalsavik.Libraries.Licensing;
 using Dalsavik.Libraries.Permissions;
 using Dalsavik.Libraries.Presentation;
@@ -30,7 +28,6 @@ using Dalsavik.MainBoss.Database.MBUpgrader;
 
 using Dalsavik.MainBossRemote.Models;
 
-using Headings = Dalsavik.MainBoss.Database.Headings;
 
 namespace Dalsavik.MainBossRemote {
 	/// <summary>

@@ -514,3 +514,15 @@ CREATE TABLE [dbo].[WorkOrderStateTransition] (
 	[RightName] NVARCHAR(100) NULL
 );
 CREATE TABLE [dbo].[WorkOrderTemplate] ([Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY);
+-- The database's variables (its version, the oldest application version it accepts), one row each.
+CREATE TABLE [dbo].[__Variables] (
+	[Name] NVARCHAR(100) NOT NULL PRIMARY KEY,
+	[Value] NVARCHAR(MAX) NULL
+);
+-- The licences the database holds, as entered.
+CREATE TABLE [dbo].[License] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[License] NVARCHAR(MAX) NOT NULL
+);
+INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'DBVersion', N'1.0.9.11');
+INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'MinMBRemoteAppVersion', N'3.4.0.16');

@@ -1,0 +1,24 @@
+using System;
+using Dalsavik.Libraries.Translation;
+
+namespace Dalsavik.MainBoss.Database {
+	/// <summary>
+	/// The applications that MainBoss licenses.
+	/// </summary>
+	public static class Licensing {
+		public enum ApplicationID {
+			MainBossRemoteWebRequests,
+			MainBossRemoteWebAccess,
+			PM,
+			Budget,
+			OOS
+		}
+		public static string ApplicationName(ApplicationID id) {
+			return GeneralKeyBuilder.I(id.ToString());
+		}
+		/// <summary>
+		/// The release date of this version, which a licence must cover.
+		/// </summary>
+		public static readonly DateTime DeemedReleaseDate = new DateTime(2012, 1, 1);
+	}
+}
