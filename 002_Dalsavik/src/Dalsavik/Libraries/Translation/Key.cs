@@ -47,6 +47,12 @@ namespace Dalsavik.Libraries.Translation {
     public sealed class InvariantAttribute : Attribute {
     }
     /// <summary>
+    /// Marks a string parameter whose value is a text already translated for the user.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Parameter)]
+    public sealed class TranslatedAttribute : Attribute {
+    }
+    /// <summary>
     /// Marks a string parameter whose value is a key to be translated in the given context.
     /// </summary>
     [AttributeUsage(AttributeTargets.Parameter)]

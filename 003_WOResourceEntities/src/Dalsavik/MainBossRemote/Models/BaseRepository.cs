@@ -9,16 +9,21 @@ namespace Dalsavik.MainBossRemote.Models {
 	/// A repository of one table, over the database of the current application object, guarded by the
 	/// user's rights on that table.
 	/// </summary>
-	public abstract class BaseRepository : IRepository {
+	public abstract class BaseRepository : Repository {
 		private readonly string TableName;
-		protected BaseRepository([Invariant] string tableName) {
+		protected BaseRepository([Invariant] string tableName)
+			: this(tableName, null) {
+		}
+		/// <summary>
+		/// The form map types the values posted to the repository's forms.
+		/// </summary>
+		protected BaseRepository([Invariant] string tableName, FormMap form)
+			: base(form) {
 			TableName = tableName;
 			Right table = Root.Rights.Child("Table").Child(tableName);
 			ViewRight = table.Child("View");
 			BrowseRight = table.Child("Browse");
-			InitializeDataContext();
 		}
-		public abstract void InitializeDataContext();
 
 		protected DatabaseConnection Connection {
 			get { return ((MainBossRemoteApplication)Libraries.Application.Instance).Connection; }
