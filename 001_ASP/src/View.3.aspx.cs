@@ -96,10 +96,8 @@ Html.LabelValue(T.Text("Description"), ((TypedObject)dsMB.Path.T.Unit.F.Relative
 
 __w.Write("\r\n\t\t\t");
 
-    // The Location row takes its column type from the containing location's code, but shows the
-    // value of the unit's own base location code.
     __w.Write(System.Web.HttpUtility.HtmlEncode(
-Html.LabelValue(T.Text("Location"), ((TypedObject)dsMB.Path.T.Unit.F.RelativeLocationID.F.ContainingLocationID.F.Code.ReferencedColumn).EffectiveType, Model.BaseRelativeLocation.BaseLocation.Code)));
+Html.LabelValue(T.Text("Location"), ((TypedObject)dsMB.Path.T.Unit.F.RelativeLocationID.F.ContainingLocationID.F.Code.ReferencedColumn).EffectiveType, Model.BaseRelativeLocation.ContainingLocation.Code)));
 
 __w.Write("\r\n\t\t\t");
 
@@ -139,7 +137,7 @@ Html.CodeDescLabelValue(T.Text("System"), Model.SystemCode)));
 __w.Write("\r\n\t\t\t");
 
     __w.Write(System.Web.HttpUtility.HtmlEncode(
-Html.LabelValue(T.Text("Drawing"), ((TypedObject)dsMB.Schema.T.Unit.F.Model).EffectiveType, Model.Drawing)));
+Html.LabelValue(T.Text("Drawing"), ((TypedObject)dsMB.Schema.T.Unit.F.Drawing).EffectiveType, Model.Drawing)));
 
 __w.Write("\r\n\t\t\t");
 

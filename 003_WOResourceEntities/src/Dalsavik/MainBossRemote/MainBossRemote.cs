@@ -191,11 +191,11 @@ namespace Dalsavik.MainBossRemote {
 				// LicenseFeatures stays empty.
 				GetInterface<ISessionDatabaseFeature>().Session.ObtainSession(12);
 
-				Licensing.ApplicationID wPm = Licensing.ApplicationID.PM;
-				Licensing.ApplicationID wBO = Licensing.ApplicationID.Budget;
-				Licensing.ApplicationID wOOS = Licensing.ApplicationID.OOS;
+				Licensing.ApplicationID wRQ = Licensing.ApplicationID.Requests;
+				Licensing.ApplicationID wMB = Licensing.ApplicationID.MainBoss;
+				Licensing.ApplicationID wPO = Licensing.ApplicationID.Purchasing;
 
-				foreach (Licensing.ApplicationID currentID in new Licensing.ApplicationID[] { wPm, wBO, wOOS }) {
+				foreach (Licensing.ApplicationID currentID in new Licensing.ApplicationID[] { wRQ, wMB, wPO }) {
 					string currentName = Licensing.ApplicationName(currentID);
 					try {
 						LicenseManager.VerifyLicenses(remoteLicenseHost,

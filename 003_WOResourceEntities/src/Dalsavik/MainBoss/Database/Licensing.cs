@@ -9,12 +9,15 @@ namespace Dalsavik.MainBoss.Database {
 		public enum ApplicationID {
 			MainBossRemoteWebRequests,
 			MainBossRemoteWebAccess,
-			PM,
-			Budget,
-			OOS
+			Requests,
+			MainBoss,
+			Purchasing
 		}
+		/// <summary>
+		/// The module's name, under which the pages look up its licence feature.
+		/// </summary>
 		public static string ApplicationName(ApplicationID id) {
-			return GeneralKeyBuilder.I(id.ToString());
+			return id == ApplicationID.Requests ? GeneralKeyBuilder.I("MainBoss Requests") : GeneralKeyBuilder.I(id.ToString());
 		}
 		/// <summary>
 		/// The release date of this version, which a licence must cover.

@@ -46,6 +46,7 @@ namespace Dalsavik.MainBoss.Database {
 						public static readonly DBI_Column Make = Text("Make", 50, true);
 						public static readonly DBI_Column Model = Text("Model", 50, true);
 						public static readonly DBI_Column Serial = Text("Serial", 50, true);
+						public static readonly DBI_Column Drawing = Text("Drawing", 50, true);
 					}
 				}
 				public static class RelativeLocation {

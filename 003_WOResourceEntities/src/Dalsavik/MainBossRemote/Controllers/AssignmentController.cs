@@ -1,4 +1,5 @@
 using Dalsavik.MainBossRemote.Models;
+using Dalsavik.Libraries.Translation;
 using System.Web.Mvc;
 
 namespace Dalsavik.MainBossRemote.Controllers {
