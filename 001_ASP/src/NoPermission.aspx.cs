@@ -655,6 +655,22 @@ namespace ASP
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderContent2));
         }
+        private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            @__w.Write("\r\n\r\n    <h2>");
+            @__w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.MainBossRemote.T.Text("MainBoss Remote Home")));
+            @__w.Write("</h2>\r\n    ");
+            // The links to the user's own work are shown to MainBoss users only.
+            if (this.Model.IsMainBossUser) {
+                @__w.Write("\r\n    <ul>\r\n        <li>");
+                @__w.Write(Html.ActionLink(Dalsavik.MainBossRemote.T.Text("View Assignment Status"), "Index", "Assignment").ToHtmlString());
+                @__w.Write("</li>\r\n        <li>");
+                @__w.Write(Html.ActionLink(Dalsavik.MainBossRemote.T.Text("Requests"), "Index", "Request").ToHtmlString());
+                @__w.Write("</li>\r\n        <li>");
+                @__w.Write(Html.ActionLink(Dalsavik.MainBossRemote.T.Text("Work Orders"), "Index", "WorkOrder").ToHtmlString());
+                @__w.Write("</li>\r\n    </ul>\r\n    ");
+            }
+            @__w.Write("\r\n\r\n");
+        }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(views_home_index_aspx @__ctrl) {
