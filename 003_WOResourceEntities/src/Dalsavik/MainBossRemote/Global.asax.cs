@@ -39,8 +39,11 @@ namespace Dalsavik.MainBossRemote {
 
 		protected void Session_End(object sender, EventArgs e) {
 			var application = (MainBossRemoteApplication)Session[ApplicationInstanceKey];
-			if (application != null)
+			if (application != null) {
+				// The teardown reads Application.Instance too.
+				Dalsavik.Libraries.Application.Instance = application;
 				application.TeardownApplication(null);
+			}
 		}
 
 		protected void Application_Error(object sender, EventArgs e) {
