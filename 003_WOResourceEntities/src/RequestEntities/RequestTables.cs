@@ -827,6 +827,10 @@ namespace RequestEntities
 		
 		private System.Nullable<bool> _FilterAsInProgress;
 		
+		private System.Nullable<bool> _FilterAsNew;
+		
+		private System.Nullable<bool> _FilterAsClosed;
+		
 		public RequestState()
 		{
 		}
@@ -899,6 +903,42 @@ namespace RequestEntities
 					this.SendPropertyChanging();
 					this._FilterAsInProgress = value;
 					this.SendPropertyChanged("FilterAsInProgress");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FilterAsNew", DbType="BIT")]
+		public System.Nullable<bool> FilterAsNew
+		{
+			get
+			{
+				return this._FilterAsNew;
+			}
+			set
+			{
+				if ((this._FilterAsNew != value))
+				{
+					this.SendPropertyChanging();
+					this._FilterAsNew = value;
+					this.SendPropertyChanged("FilterAsNew");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FilterAsClosed", DbType="BIT")]
+		public System.Nullable<bool> FilterAsClosed
+		{
+			get
+			{
+				return this._FilterAsClosed;
+			}
+			set
+			{
+				if ((this._FilterAsClosed != value))
+				{
+					this.SendPropertyChanging();
+					this._FilterAsClosed = value;
+					this.SendPropertyChanged("FilterAsClosed");
 				}
 			}
 		}
@@ -1794,6 +1834,104 @@ namespace RequestEntities
 		private void detach_ContactUser(Contact entity)
 		{
 			entity.User = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.RequestAssignee")]
+	public partial class RequestAssignee
+	{
+		private System.Guid _Id;
+		
+		private System.Guid _ContactID;
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UNIQUEIDENTIFIER", IsPrimaryKey=true)]
+		public System.Guid Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this._Id = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ContactID", DbType="UNIQUEIDENTIFIER", CanBeNull=false)]
+		public System.Guid ContactID
+		{
+			get
+			{
+				return this._ContactID;
+			}
+			set
+			{
+				if ((this._ContactID != value))
+				{
+					this._ContactID = value;
+				}
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.RequestAssignment")]
+	public partial class RequestAssignment
+	{
+		private System.Guid _Id;
+		
+		private System.Guid _RequestAssigneeID;
+		
+		private System.Guid _RequestID;
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UNIQUEIDENTIFIER", IsPrimaryKey=true)]
+		public System.Guid Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this._Id = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RequestAssigneeID", DbType="UNIQUEIDENTIFIER", CanBeNull=false)]
+		public System.Guid RequestAssigneeID
+		{
+			get
+			{
+				return this._RequestAssigneeID;
+			}
+			set
+			{
+				if ((this._RequestAssigneeID != value))
+				{
+					this._RequestAssigneeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RequestID", DbType="UNIQUEIDENTIFIER", CanBeNull=false)]
+		public System.Guid RequestID
+		{
+			get
+			{
+				return this._RequestID;
+			}
+			set
+			{
+				if ((this._RequestID != value))
+				{
+					this._RequestID = value;
+				}
+			}
 		}
 	}
 }

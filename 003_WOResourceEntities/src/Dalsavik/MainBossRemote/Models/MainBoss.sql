@@ -303,7 +303,10 @@ CREATE TABLE [dbo].[Request] (
 	[AccessCodeID] UNIQUEIDENTIFIER NULL,
 	[CurrentRequestStateHistoryID] UNIQUEIDENTIFIER NOT NULL
 );
-CREATE TABLE [dbo].[RequestAssignee] ([Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY);
+CREATE TABLE [dbo].[RequestAssignee] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[ContactID] UNIQUEIDENTIFIER NOT NULL
+);
 CREATE TABLE [dbo].[RequestAssigneeStatistics] ([Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY);
 CREATE TABLE [dbo].[RequestPriority] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
@@ -314,7 +317,9 @@ CREATE TABLE [dbo].[RequestState] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
 	[Code] NVARCHAR(50) NOT NULL,
 	[Desc] NVARCHAR(150) NULL,
-	[FilterAsInProgress] BIT NULL
+	[FilterAsInProgress] BIT NULL,
+	[FilterAsNew] BIT NULL,
+	[FilterAsClosed] BIT NULL
 );
 CREATE TABLE [dbo].[RequestStateHistory] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
@@ -526,3 +531,19 @@ CREATE TABLE [dbo].[License] (
 );
 INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'DBVersion', N'1.0.9.11');
 INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'MinMBRemoteAppVersion', N'3.4.0.16');
+-- Requests: who is assigned to them, the numbers given back by the request counter, the counter's
+-- variables (the next number and its format) and the states a request goes through.
+CREATE TABLE [dbo].[RequestAssignment] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[RequestAssigneeID] UNIQUEIDENTIFIER NOT NULL,
+	[RequestID] UNIQUEIDENTIFIER NOT NULL
+);
+CREATE TABLE [dbo].[SpoiledRequestSequence] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[Sequence] INT NOT NULL
+);
+INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'RequestSequence', N'1');
+INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'RequestSequenceFormat', N'R{0:D6}');
+INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001', N'New', N'New request', 1, 0, 0);
+INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002', N'InProgress', N'Request in progress', 0, 1, 0);
+INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0003', N'Closed', N'Closed request', 0, 0, 1);

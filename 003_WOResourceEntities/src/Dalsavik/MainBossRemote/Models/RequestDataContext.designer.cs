@@ -125,6 +125,22 @@ namespace Dalsavik.MainBossRemote.Models
 				return this.GetTable<global::RequestEntities.User>();
 			}
 		}
+
+		public System.Data.Linq.Table<global::RequestEntities.RequestAssignee> RequestAssignee
+		{
+			get
+			{
+				return this.GetTable<global::RequestEntities.RequestAssignee>();
+			}
+		}
+
+		public System.Data.Linq.Table<global::RequestEntities.RequestAssignment> RequestAssignment
+		{
+			get
+			{
+				return this.GetTable<global::RequestEntities.RequestAssignment>();
+			}
+		}
 	}
 }
 #pragma warning restore 1591
