@@ -47,6 +47,18 @@ namespace Dalsavik.Libraries.DBAccess {
 			return result;
 		}
 		/// <summary>
+		/// Runs the statement; returns the number of rows it changed.
+		/// </summary>
+		public int Execute(string sql, params SqlParameter[] parameters) {
+			using (var connection = new SqlConnection(ConnectionString)) {
+				connection.Open();
+				using (var command = new SqlCommand(sql, connection)) {
+					command.Parameters.AddRange(parameters);
+					return command.ExecuteNonQuery();
+				}
+			}
+		}
+		/// <summary>
 		/// The value of the variable (the database holds each in a row of [dbo].[__Variables]); null if the database has none.
 		/// </summary>
 		public string GetVariable(DBI_Variable variable) {

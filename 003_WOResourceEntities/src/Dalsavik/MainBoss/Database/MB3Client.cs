@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Dalsavik.Libraries.DBILibrary;
@@ -62,13 +64,15 @@ namespace Dalsavik.MainBoss.Database {
 	}
 	/// <summary>
 	/// Sequence numbers from a counter variable, formatted by a format variable, with a table of numbers
-	/// taken and not used.
+	/// taken and not used. A number is held from its reservation until it is used or the manager is
+	/// destroyed, which gives it back to be handed out again.
 	/// </summary>
 	public class SequenceCountManager {
 		private readonly MB3Client DB;
 		private readonly DBI_Table SpoiledCountTable;
 		private readonly DBI_Variable SeedVariable;
 		private readonly DBI_Variable FormatVariable;
+		private int? Reserved;
 		public SequenceCountManager(MB3Client db, DBI_Table spoiledCountTable, DBI_Variable seedVariable, DBI_Variable formatVariable) {
 			DB = db;
 			SpoiledCountTable = spoiledCountTable;
@@ -76,9 +80,42 @@ namespace Dalsavik.MainBoss.Database {
 			FormatVariable = formatVariable;
 		}
 		/// <summary>
-		/// Gives back what the manager holds; it holds nothing between calls yet.
+		/// The held number, formatted; when none is held, the lowest number given back earlier, else the
+		/// counter's next one, is taken first. Each is taken by a statement that changes a row only if
+		/// no other client took it meanwhile.
+		/// </summary>
+		public string ReserveSequence() {
+			while (Reserved == null) {
+				var spoiled = DB.Query("SELECT TOP 1 [Id], [Sequence] FROM [dbo].[" + SpoiledCountTable.Name + "] ORDER BY [Sequence]",
+					r => new KeyValuePair<Guid, int>(r.GetGuid(0), r.GetInt32(1)));
+				if (spoiled.Count > 0) {
+					if (DB.Execute("DELETE FROM [dbo].[" + SpoiledCountTable.Name + "] WHERE [Id] = @Id", new SqlParameter("@Id", spoiled[0].Key)) == 1)
+						Reserved = spoiled[0].Value;
+					continue;
+				}
+				string seed = DB.GetVariable(SeedVariable);
+				int next = int.Parse(seed, CultureInfo.InvariantCulture);
+				if (DB.Execute("UPDATE [dbo].[__Variables] SET [Value] = @Next WHERE [Name] = @Name AND [Value] = @Seed",
+						new SqlParameter("@Next", (next + 1).ToString(CultureInfo.InvariantCulture)), new SqlParameter("@Name", SeedVariable.Name), new SqlParameter("@Seed", seed)) == 1)
+					Reserved = next;
+			}
+			return string.Format(CultureInfo.InvariantCulture, DB.GetVariable(FormatVariable), Reserved.Value);
+		}
+		/// <summary>
+		/// The held number is used; it is no longer given back.
+		/// </summary>
+		public void ConsumeReservedSequence() {
+			Reserved = null;
+		}
+		/// <summary>
+		/// Gives back the held number, if any.
 		/// </summary>
 		public void Destroy() {
+			if (Reserved == null)
+				return;
+			DB.Execute("INSERT INTO [dbo].[" + SpoiledCountTable.Name + "] ([Id], [Sequence]) VALUES (@Id, @Sequence)",
+				new SqlParameter("@Id", Guid.NewGuid()), new SqlParameter("@Sequence", Reserved.Value));
+			Reserved = null;
 		}
 	}
 }

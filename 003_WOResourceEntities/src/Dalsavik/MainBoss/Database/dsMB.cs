@@ -16,6 +16,8 @@ namespace Dalsavik.MainBoss.Database {
 
 		public static class Schema {
 			public static class T {
+				// Requests: the request numbers taken and not used, handed out again first.
+				public static readonly DBI_Table SpoiledRequestSequence = new DBI_Table("SpoiledRequestSequence");
 				public static class AttentionStatus {
 					public static class F {
 						public static readonly DBI_Column NumNewRequests = Count("NumNewRequests");
@@ -68,6 +70,9 @@ namespace Dalsavik.MainBoss.Database {
 				/// The oldest version of this application that may use the database.
 				/// </summary>
 				public static readonly DBI_Variable MinMBRemoteAppVersion = new DBI_Variable("MinMBRemoteAppVersion");
+				// Requests: the next request number and its format (a composite format of the number).
+				public static readonly DBI_Variable RequestSequence = new DBI_Variable("RequestSequence");
+				public static readonly DBI_Variable RequestSequenceFormat = new DBI_Variable("RequestSequenceFormat");
 			}
 		}
 		public static class Path {
