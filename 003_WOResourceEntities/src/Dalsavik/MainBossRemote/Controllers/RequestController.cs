@@ -10,6 +10,8 @@ namespace Dalsavik.MainBossRemote.Controllers {
 		private Request Model;
 		#region Overrides for the base class (Needed by Input Validation)
 		protected override Request GetModelForModelStateErrors() {
+			if (Model.RequestPriorityPickList == null)
+				Model.RequestPriorityPickList = NewRepository<CreateRequestRepository>().RequestPriorityPickList(Model.RequestPriorityID);
 			return Model;
 		}
 		#endregion
