@@ -93,7 +93,7 @@ namespace ASP {
             // id. The Close action is given both.
             foreach (RequestEntities.Request request in this.Model) {
                 __w.Write("\r\n\t\t<tr class=\"Info\">\r\n\t\t\t<td>");
-                __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Close"), "Close", "RequestStateHistory", new { ParentID = request.Id, CurrentStateHistoryID = request.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
+                __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Close"), "Close", "RequestStateHistory", new { requestId = request.Id, currentRequestStateHistoryId = request.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
                 __w.Write(" </td>\r\n\t\t\t<td>");
                 __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, request.Number, "View", new { id = request.Id, resultMessage = "" })));
                 __w.Write("</td>\r\n\t\t\t");

@@ -98,17 +98,17 @@ namespace ASP {
             __w.Write("\r\n\t\t\t");
             __w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.Web.Mvc.Html.XAFExtensions.LabelValueMultiLine(this.Html, Dalsavik.MainBossRemote.T.Text("Comments"), this.Model.Comment, true)));
             __w.Write("\r\n\t\t</tbody>\r\n\t</table>\r\n\t</div>\r\n\t<br />\r\n\t");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Add Comment"), "AddComment", "RequestStateHistory", new { ParentID = this.Model.Id, CurrentStateHistoryID = this.Model.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Add Comment"), "AddComment", "RequestStateHistory", new { requestId = this.Model.Id, currentRequestStateHistoryId = this.Model.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
             __w.Write(" \r\n\t");
             // Close is offered only for states flagged as in progress. Reading .Value throws
             // InvalidOperationException if that flag is null, so every request state must have it
             // set.
             if (this.Model.CurrentRequestStateHistory.RequestState.FilterAsInProgress.Value) {
-                __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Close"), "Close", "RequestStateHistory", new { ParentID = this.Model.Id, CurrentStateHistoryID = this.Model.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
+                __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Close"), "Close", "RequestStateHistory", new { requestId = this.Model.Id, currentRequestStateHistoryId = this.Model.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
             }
             // This link is wrapped in an HTML comment, so browsers do not show it.
             __w.Write("\r\n<!--\t");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Requestor Add Comment"), "AddComment", "Requestor", new { ParentID = this.Model.Id, CurrentStateHistoryID = this.Model.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, Dalsavik.MainBossRemote.T.Text("Requestor Add Comment"), "AddComment", "Requestor", new { requestId = this.Model.Id, currentRequestStateHistoryId = this.Model.CurrentRequestStateHistoryID }, new { @class = "StateActionLink" })));
             __w.Write(" -->\r\n\t<h2>");
             __w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.MainBossRemote.T.Text("History")));
             __w.Write("</h2>\r\n\t");
