@@ -8,7 +8,6 @@ namespace Dalsavik.MainBossRemote.Controllers {
 	/// A requestor's remarks on their own request. The requestor gives their e-mail address, which is
 	/// remembered in a cookie for the next remark.
 	/// </summary>
-	[HandleError]
 	public class RequestorController : BaseControllerWithRulesViolationCheck<RequestStateHistoryModel> {
 		private RequestStateHistoryModel Model;
 		protected override RequestStateHistoryModel GetModelForModelStateErrors() {
