@@ -61,6 +61,45 @@ public partial class views_requeststatehistory_addcomment_aspx : global::System.
     private void @__BuildControlContent3(System.Web.UI.Control @__ctrl) {
         @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderContent3));
     }
+
+    /// <summary>
+    /// Fills "EditFormContent" with the comment form. It posts the request and the state history it was opened on, so a request changed meanwhile is noticed.
+    /// </summary>
+    private void @__RenderContent3(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+        global::Dalsavik.Libraries.MVC.Models.FormMap<global::Dalsavik.MainBossRemote.Models.RequestStateHistoryModel> form = global::Dalsavik.MainBossRemote.Models.RequestStateHistoryRepository.NewForm();
+        @__w.Write("\r\n\t");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.ValidationExtensions.ValidationSummary(this.Html, global::Dalsavik.MainBossRemote.T.Text("The comment was not added. Please correct the errors and try again."))));
+        @__w.Write("\r\n\t");
+        using (global::System.Web.Mvc.Html.FormExtensions.BeginForm(this.Html)) {
+        @__w.Write("\r\n\t<fieldset>\r\n\t\t");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.InputExtensions.Hidden(this.Html, "RequestID", this.Model.RequestID)));
+        @__w.Write("\r\n\t\t");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.InputExtensions.Hidden(this.Html, "CurrentRequestStateHistoryID", this.Model.CurrentRequestStateHistoryID)));
+        @__w.Write("\r\n\t\t<div class=\"viewPanel\">\r\n\t\t<table>\r\n\t\t\t<tbody>\r\n\t\t\t<tr>\r\n\t\t\t\t<th>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.DalsavikExtensions.LabelFor(this.Html, form, m => m.EffectiveDate)));
+        @__w.Write("</th>\r\n\t\t\t\t<td>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.DalsavikExpressionInputExtensions.TextBoxFor(this.Html, form, m => m.EffectiveDate)));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.ValidationExtensions.ValidationMessage(this.Html, "EffectiveDate", "*")));
+        @__w.Write("</td>\r\n\t\t\t</tr>\r\n\t\t\t<tr>\r\n\t\t\t\t<th>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.DalsavikExtensions.LabelFor(this.Html, form, m => m.RequestStateHistoryStatusID)));
+        @__w.Write("</th>\r\n\t\t\t\t<td>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.SelectExtensions.DropDownList(this.Html, "RequestStateHistoryStatusID", this.Model.RequestStateHistoryStatusPickList, "")));
+        @__w.Write("</td>\r\n\t\t\t</tr>\r\n\t\t\t<tr>\r\n\t\t\t\t<th>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.DalsavikExtensions.LabelFor(this.Html, form, m => m.Comment)));
+        @__w.Write("</th>\r\n\t\t\t\t<td>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.TextAreaExtensions.TextArea(this.Html, "Comment", this.Model.Comment)));
+        @__w.Write("</td>\r\n\t\t\t</tr>\r\n\t\t\t<tr>\r\n\t\t\t\t<th>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.DalsavikExtensions.LabelFor(this.Html, form, m => m.CommentToRequestor)));
+        @__w.Write("</th>\r\n\t\t\t\t<td>");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.TextAreaExtensions.TextArea(this.Html, "CommentToRequestor", this.Model.CommentToRequestor)));
+        @__w.Write("</td>\r\n\t\t\t</tr>\r\n\t\t\t</tbody>\r\n\t\t</table>\r\n\t\t</div>\r\n\t\t<p>\r\n\t\t\t<input type=\"submit\" value=\"");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Add Comment")));
+        @__w.Write("\" />\r\n\t\t</p>\r\n\t</fieldset>\r\n\t");
+        }
+        @__w.Write("\r\n\t<div>\r\n\t\t");
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::System.Web.Mvc.Html.LinkExtensions.ActionLink(this.Html, global::Dalsavik.MainBossRemote.T.Text("Back to Request"), "View", "Request", new { id = this.Model.RequestID }, null)));
+        @__w.Write("\r\n\t</div>\r\n");
+    }
     
     [System.Diagnostics.DebuggerNonUserCode()]
     private void @__BuildControlTree(views_requeststatehistory_addcomment_aspx @__ctrl) {

@@ -1,0 +1,92 @@
+namespace ASP
+{
+    using System;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Mvc.Html;
+    using System.Web.Profile;
+    using System.Web.UI;
+
+
+    /// <summary>
+    /// Tells a requestor that their request is closed and takes no more remarks.
+    /// </summary>
+    public class views_requestor_cannolongermakeremarks_aspx : System.Web.Mvc.ViewPage<Dalsavik.MainBossRemote.Models.RequestStateHistoryModel>, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+        private static bool @__initialized;
+        private static object @__fileDependencies;
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public views_requestor_cannolongermakeremarks_aspx() {
+            this.AppRelativeVirtualPath = "~/Views/Requestor/CanNoLongerMakeRemarks.aspx";
+            if ((@__initialized == false)) {
+                string[] @__fileDependencyPaths = new string[] {
+                        "~/Views/Requestor/CanNoLongerMakeRemarks.aspx",
+                        "~/Views/Shared/Site.Master"};
+                @__fileDependencies = this.GetWrappedFileDependencies(@__fileDependencyPaths);
+                @__initialized = true;
+            }
+        }
+
+        protected System.Web.Profile.DefaultProfile Profile {
+            get {
+                return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
+            }
+        }
+
+        protected global_asax ApplicationInstance {
+            get {
+                return ((global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
+            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderContent1));
+        }
+        private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            @__w.Write("\r\n\t");
+            @__w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.MainBossRemote.T.Text("Request {0}", this.Model.RequestNumber)));
+            @__w.Write("\r\n");
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
+            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderContent2));
+        }
+        private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            @__w.Write("\r\n\r\n    <h2>");
+            @__w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.MainBossRemote.T.Text("Request {0}", this.Model.RequestNumber)));
+            @__w.Write("</h2>\r\n    <p>");
+            @__w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.MainBossRemote.T.Text("This request is closed; remarks can no longer be made on it.")));
+            @__w.Write("</p>\r\n\r\n");
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(views_requestor_cannolongermakeremarks_aspx @__ctrl) {
+            @__ctrl.Title = "";
+            @__ctrl.MasterPageFile = "~/Views/Shared/Site.Master";
+            this.InitializeCulture();
+            base.AddContentTemplate("TitleContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
+            base.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent2)));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(@__fileDependencies);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return 1672053904;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
+    }
+}
