@@ -2,6 +2,8 @@ using System;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
@@ -72,6 +74,8 @@ sealed class Invocation : IViewEngine, IView {
 		}
 		public override HttpRequestBase Request { get { return request; } }
 		public override HttpResponseBase Response { get { return response; } }
+		// as the site has it, so that [HandleError] takes part
+		public override bool IsCustomErrorEnabled { get { return true; } }
 	}
 	class Request : HttpRequestWrapper {
 		readonly NameValueCollection form;
@@ -97,24 +101,20 @@ sealed class Invocation : IViewEngine, IView {
 	}
 }
 
-// Browsing, viewing, creating, commenting on and closing requests, and requestors' remarks, through
-// the controllers and repositories over the SQL Server stand-in.
-[Collection("Application")]
-public class RequestTests {
-	static readonly Guid New = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001"), InProgress = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002"), Closed = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0003");
-	readonly ApplicationDatabase app;
-	readonly Guid contact = Guid.NewGuid(), requestor = Guid.NewGuid(), priority = Guid.NewGuid(), status = Guid.NewGuid();
-	readonly string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+/// <summary>
+/// The rows of the request tests: a user (SCOPE\&lt;user&gt;) with a contact and the rights asked for, a
+/// requestor, a priority, a status, and requests.
+/// </summary>
+public abstract class RequestRows {
+	protected static readonly Guid New = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001"), InProgress = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002"), Closed = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0003");
+	protected readonly Guid contact = Guid.NewGuid(), requestor = Guid.NewGuid(), priority = Guid.NewGuid(), status = Guid.NewGuid();
+	protected readonly string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+	protected string ConnectionString;
 
-	public RequestTests(ApplicationDatabase app) {
-		this.app = app;
-	}
-
-	// A user with the given rights, whose contact is this.contact, and a requestor to make requests.
-	void AddUser(params string[] granted) {
+	protected void AddRows(params string[] granted) {
 		Guid id = Guid.NewGuid(), principal = Guid.NewGuid(), role = Guid.NewGuid();
-		using (var db = new AuthenticationDataContext(app.Database.ConnectionString)) {
-			db.User.InsertOnSubmit(new AuthenticationEntities.User { Id = id, UserName = user, ScopeName = "Office" });
+		using (var db = new AuthenticationDataContext(ConnectionString)) {
+			db.User.InsertOnSubmit(new AuthenticationEntities.User { Id = id, UserName = user, ScopeName = "SCOPE" });
 			db.Contact.InsertOnSubmit(new AuthenticationEntities.Contact { Id = contact, Code = "Contact " + user, UserID = id });
 			db.Principal.InsertOnSubmit(new Principal { Id = principal, UserID = id });
 			db.Role.InsertOnSubmit(new Role { Id = role });
@@ -123,7 +123,7 @@ public class RequestTests {
 				db.Permission.InsertOnSubmit(new Permission { Id = Guid.NewGuid(), RoleID = role, PermissionPathPattern = pattern });
 			db.SubmitChanges();
 		}
-		using (var db = new RequestDataContext(app.Database.ConnectionString)) {
+		using (var db = Database()) {
 			Guid requestorContact = Guid.NewGuid();
 			db.Contact.InsertOnSubmit(new RequestEntities.Contact { Id = requestorContact, Code = "Requestor " + user, Email = user + "@example.com" });
 			db.Requestor.InsertOnSubmit(new RequestEntities.Requestor { Id = requestor, ContactID = requestorContact });
@@ -131,12 +131,11 @@ public class RequestTests {
 			db.RequestStateHistoryStatus.InsertOnSubmit(new RequestStateHistoryStatus { Id = status, Code = "S " + user });
 			db.SubmitChanges();
 		}
-		app.SignIn(@"office\" + user);
 	}
 
 	// A request in the given state, with an earlier New entry, assigned to the contact when given.
-	Request AddRequest(string number, Guid state, Guid? assignedTo) {
-		using (var db = new RequestDataContext(app.Database.ConnectionString)) {
+	protected Request AddRequest(string number, Guid state, Guid? assignedTo) {
+		using (var db = Database()) {
 			var request = new Request { Id = Guid.NewGuid(), Number = number + user, Subject = "Subject " + number, RequestorID = requestor, RequestPriorityID = priority, CurrentRequestStateHistoryID = Guid.NewGuid() };
 			db.Request.InsertOnSubmit(request);
 			// the request and its history refer to each other, so they go in one at a time
@@ -153,8 +152,25 @@ public class RequestTests {
 		}
 	}
 
-	RequestDataContext Database() {
-		return new RequestDataContext(app.Database.ConnectionString);
+	protected RequestDataContext Database() {
+		return new RequestDataContext(ConnectionString);
+	}
+}
+
+// Browsing, viewing, creating, commenting on and closing requests, and requestors' remarks, through
+// the controllers and repositories over the SQL Server stand-in.
+[Collection("Application")]
+public class RequestTests : RequestRows {
+	readonly ApplicationDatabase app;
+
+	public RequestTests(ApplicationDatabase app) {
+		this.app = app;
+		ConnectionString = app.Database.ConnectionString;
+	}
+
+	void AddUser(params string[] granted) {
+		AddRows(granted);
+		app.SignIn(@"SCOPE\" + user);
 	}
 
 	static NameValueCollection Form(Request request, string comment, Guid? currentHistory = null) {
@@ -260,11 +276,16 @@ public class RequestTests {
 		var opened = (RequestStateHistoryModel)new Invocation(new RequestStateHistoryController(), "AddComment", null, new { requestId = request.Id, currentRequestStateHistoryId = request.CurrentRequestStateHistoryID }).Model;
 		Assert.Equal(request.Number, opened.RequestNumber);
 		Assert.Equal(status, opened.RequestStateHistoryStatusID);
+		NameValueCollection badDate = Form(request, "Checked");
+		badDate["EffectiveDate"] = "tomorrow";
+		var shown = new Invocation(new RequestStateHistoryController(), "AddComment", badDate);
+		Assert.Equal("AddComment", shown.View);
+		Assert.NotEmpty(shown.ModelState["EffectiveDate"].Errors);
 		Assert.Equal("/Request/View/" + request.Id, new Invocation(new RequestStateHistoryController(), "AddComment", Form(request, "Checked")).Redirect);
 		using (var db = Database()) {
 			RequestStateHistory added = db.Request.Single(r => r.Id == request.Id).CurrentRequestStateHistory;
 			Assert.Equal(new[] { "Checked", "To you Checked", "InProgress" }, new[] { added.Comment, added.CommentToRequestor, added.RequestState.Code });
-			Assert.Equal(app.SignIn(@"office\" + user).UserID, added.UserID);
+			Assert.Equal(app.SignIn(@"SCOPE\" + user).UserID, added.UserID);
 		}
 	}
 
@@ -324,5 +345,53 @@ public class RequestTests {
 		Assert.Equal("CanNoLongerMakeRemarks", new Invocation(new RequestorController(), "AddComment", Remark(closed, user + "@example.com")).View);
 		using (var db = Database())
 			Assert.Equal(4, db.RequestStateHistory.Count(h => h.RequestID == open.Id || h.RequestID == closed.Id));
+	}
+}
+
+// The request pages as the started site serves them.
+public class RequestPageTests : RequestRows, IClassFixture<Hosting> {
+	readonly Hosting hosting;
+	readonly CookieContainer session = new CookieContainer();
+
+	public RequestPageTests(Hosting hosting) {
+		this.hosting = hosting;
+		ConnectionString = hosting.ConnectionString;
+	}
+
+	// The page at path as SCOPE\<user> gets it in this session; with a form, posted.
+	string Page(string path, string form = null) {
+		var request = (HttpWebRequest)WebRequest.Create(hosting.Url + path);
+		request.Credentials = new NetworkCredential(user, "any", "SCOPE");
+		request.CookieContainer = session;
+		if (form != null) {
+			request.Method = "POST";
+			request.ContentType = "application/x-www-form-urlencoded";
+			using (var writer = new StreamWriter(request.GetRequestStream()))
+				writer.Write(form);
+		}
+		using (var response = request.GetResponse())
+		using (var reader = new StreamReader(response.GetResponseStream()))
+			return reader.ReadToEnd();
+	}
+
+	[Fact]
+	public void IndexShowsEachRequestsNumberPriorityAndStatus() {
+		AddRows("Table.Request.*");
+		Request request = AddRequest("A", InProgress, contact);
+		string page = Page("Request");
+		Assert.Contains("<a href=\"/Request/View/" + request.Id + "\">A" + user + "</a>", page);
+		Assert.Contains("<td>P " + user + "</td>", page);
+		Assert.Contains("<td>S " + user + "</td>", page);
+		Assert.Contains("/RequestStateHistory/Close?requestId=" + request.Id + "&amp;currentRequestStateHistoryId=" + request.CurrentRequestStateHistoryID, page);
+	}
+
+	[Fact]
+	public void TheCreateFormPostsWhatCreateReads() {
+		AddRows();
+		string path = "Request/Create?requestorID=" + requestor;
+		string id = Regex.Match(Page(path), "name=\"Id\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value;
+		Page(path, "Id=" + id + "&RequestorID=" + requestor + "&Subject=Door+sticks&Description=&RequestPriorityID=" + priority);
+		using (var db = Database())
+			Assert.Equal("Door sticks", db.Request.Single(r => r.Id == new Guid(id)).Subject);
 	}
 }
