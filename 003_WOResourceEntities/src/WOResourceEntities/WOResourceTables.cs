@@ -15,6 +15,8 @@ namespace WOResourceEntities
 		
 		private System.Guid _ItemLocationID;
 		
+		private int _Quantity;
+		
 		private EntityRef<Demand> _BaseDemand;
 		
 		private EntityRef<ItemLocation> _ItemLocation;
@@ -42,6 +44,24 @@ namespace WOResourceEntities
 					this.SendPropertyChanging();
 					this._Id = value;
 					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Quantity", DbType="INT", CanBeNull=false)]
+		public int Quantity
+		{
+			get
+			{
+				return this._Quantity;
+			}
+			set
+			{
+				if ((this._Quantity != value))
+				{
+					this.SendPropertyChanging();
+					this._Quantity = value;
+					this.SendPropertyChanged("Quantity");
 				}
 			}
 		}
@@ -213,6 +233,8 @@ namespace WOResourceEntities
 		
 		private System.Guid _LaborInsideID;
 		
+		private System.DateTime _Quantity;
+		
 		private EntityRef<Demand> _BaseDemand;
 		
 		private EntityRef<LaborInside> _LaborInside;
@@ -240,6 +262,24 @@ namespace WOResourceEntities
 					this.SendPropertyChanging();
 					this._Id = value;
 					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Quantity", DbType="DATETIME", CanBeNull=false)]
+		public System.DateTime Quantity
+		{
+			get
+			{
+				return this._Quantity;
+			}
+			set
+			{
+				if ((this._Quantity != value))
+				{
+					this.SendPropertyChanging();
+					this._Quantity = value;
+					this.SendPropertyChanged("Quantity");
 				}
 			}
 		}
@@ -411,6 +451,8 @@ namespace WOResourceEntities
 		
 		private System.Guid _OtherWorkInsideID;
 		
+		private int _Quantity;
+		
 		private EntityRef<Demand> _BaseDemand;
 		
 		private EntityRef<OtherWorkInside> _OtherWorkInside;
@@ -438,6 +480,24 @@ namespace WOResourceEntities
 					this.SendPropertyChanging();
 					this._Id = value;
 					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Quantity", DbType="INT", CanBeNull=false)]
+		public int Quantity
+		{
+			get
+			{
+				return this._Quantity;
+			}
+			set
+			{
+				if ((this._Quantity != value))
+				{
+					this.SendPropertyChanging();
+					this._Quantity = value;
+					this.SendPropertyChanged("Quantity");
 				}
 			}
 		}
@@ -1023,6 +1083,8 @@ namespace WOResourceEntities
 	{
 		private System.Guid _Id;
 		
+		private System.Guid _WorkOrderStateID;
+		
 		public WorkOrderStateHistory()
 		{
 		}
@@ -1042,12 +1104,30 @@ namespace WOResourceEntities
 				}
 			}
 		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WorkOrderStateID", DbType="UNIQUEIDENTIFIER", CanBeNull=false)]
+		public System.Guid WorkOrderStateID
+		{
+			get
+			{
+				return this._WorkOrderStateID;
+			}
+			set
+			{
+				if ((this._WorkOrderStateID != value))
+				{
+					this._WorkOrderStateID = value;
+				}
+			}
+		}
 	}
 	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.WorkOrderState")]
 	public partial class WorkOrderState
 	{
 		private System.Guid _Id;
+		
+		private bool _CanModifyActuals;
 		
 		public WorkOrderState()
 		{
@@ -1065,6 +1145,22 @@ namespace WOResourceEntities
 				if ((this._Id != value))
 				{
 					this._Id = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CanModifyActuals", DbType="BIT", CanBeNull=false)]
+		public bool CanModifyActuals
+		{
+			get
+			{
+				return this._CanModifyActuals;
+			}
+			set
+			{
+				if ((this._CanModifyActuals != value))
+				{
+					this._CanModifyActuals = value;
 				}
 			}
 		}

@@ -13,6 +13,8 @@ namespace WOResourceEntities {
 		
 		private System.Guid _Id;
 		
+		private System.Guid _CurrentWorkOrderStateHistoryID;
+		
 		private EntitySet<Demand> _DemandWorkOrder;
 		
 		private EntitySet<TemporaryStorage> _TemporaryStorageWorkOrder;
@@ -40,6 +42,24 @@ namespace WOResourceEntities {
 					this.SendPropertyChanging();
 					this._Id = value;
 					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrentWorkOrderStateHistoryID", DbType="UNIQUEIDENTIFIER", CanBeNull=false)]
+		public System.Guid CurrentWorkOrderStateHistoryID
+		{
+			get
+			{
+				return this._CurrentWorkOrderStateHistoryID;
+			}
+			set
+			{
+				if ((this._CurrentWorkOrderStateHistoryID != value))
+				{
+					this.SendPropertyChanging();
+					this._CurrentWorkOrderStateHistoryID = value;
+					this.SendPropertyChanged("CurrentWorkOrderStateHistoryID");
 				}
 			}
 		}

@@ -34,6 +34,13 @@ namespace Dalsavik.Libraries.TypeInfo {
         }
     }
     /// <summary>
+    /// Lengths of time (TimeSpan).
+    /// </summary>
+    public class IntervalTypeInfo : OrderedTypeInfo {
+        public IntervalTypeInfo(bool allowNull, TimeSpan min, TimeSpan max) : base(typeof(TimeSpan), allowNull, min, max) {
+        }
+    }
+    /// <summary>
     /// Dates and times within the range of SQL Server's datetime.
     /// </summary>
     public class DateTimeTypeInfo : OrderedTypeInfo {
@@ -44,7 +51,9 @@ namespace Dalsavik.Libraries.TypeInfo {
     /// Amounts of money (decimal) within the range of SQL Server's money, shown in the culture's currency format.
     /// </summary>
     public class CurrencyTypeInfo : OrderedTypeInfo {
-        public CurrencyTypeInfo(bool allowNull) : base(typeof(decimal), allowNull, SqlMoney.MinValue.Value, SqlMoney.MaxValue.Value) {
+        public CurrencyTypeInfo(bool allowNull) : this(allowNull, SqlMoney.MinValue.Value, SqlMoney.MaxValue.Value) {
+        }
+        public CurrencyTypeInfo(bool allowNull, decimal min, decimal max) : base(typeof(decimal), allowNull, min, max) {
         }
         protected override object ParseText(string text, CultureInfo culture) {
             return decimal.Parse(text, NumberStyles.Currency, culture);

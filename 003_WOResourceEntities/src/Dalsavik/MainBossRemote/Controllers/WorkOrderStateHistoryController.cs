@@ -6,7 +6,6 @@ using Dalsavik.Libraries.MVC.Models;
 using Dalsavik.Libraries.DBILibrary;
 using Dalsavik.Libraries.DBAccess;
 using Dalsavik.MainBossRemote.Models;
-using Dalsavik.Libraries.XAF.UI;
 
 namespace Dalsavik.MainBossRemote.Controllers
 {

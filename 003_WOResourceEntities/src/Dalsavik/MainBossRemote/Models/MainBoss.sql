@@ -134,11 +134,13 @@ CREATE TABLE [dbo].[DemandOtherWorkInside] (
 	[OtherWorkInsideID] UNIQUEIDENTIFIER NOT NULL
 );
 CREATE TABLE [dbo].[DemandOtherWorkOutside] ([Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY);
-CREATE TABLE [dbo].[DemandWorkOrderExpenseModelEntry] (
-	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
-	[DerivedDemandID] UNIQUEIDENTIFIER NULL,
-	[WorkOrderExpenseModelEntryID] UNIQUEIDENTIFIER NULL
-);
+-- Each demand with the entry of its work order's expense model for the demand's expense category.
+CREATE VIEW [dbo].[DemandWorkOrderExpenseModelEntry] AS
+	SELECT [Demand].[Id] AS [Id], [Demand].[Id] AS [DerivedDemandID], [WorkOrderExpenseModelEntry].[Id] AS [WorkOrderExpenseModelEntryID]
+	FROM [dbo].[Demand]
+	JOIN [dbo].[WorkOrder] ON [WorkOrder].[Id] = [Demand].[WorkOrderID]
+	LEFT JOIN [dbo].[WorkOrderExpenseModelEntry] ON [WorkOrderExpenseModelEntry].[WorkOrderExpenseModelID] = [WorkOrder].[WorkOrderExpenseModelID]
+		AND [WorkOrderExpenseModelEntry].[WorkOrderExpenseCategoryID] = [Demand].[WorkOrderExpenseCategoryID];
 CREATE TABLE [dbo].[Employee] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
 	[ContactID] UNIQUEIDENTIFIER NOT NULL,
@@ -526,3 +528,13 @@ CREATE TABLE [dbo].[License] (
 );
 INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'DBVersion', N'1.0.9.11');
 INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'MinMBRemoteAppVersion', N'3.4.0.16');
+-- Work orders: the quantities demanded, the states, and the transition that closes an open work order.
+ALTER TABLE [dbo].[DemandItem] ADD [Quantity] INT NOT NULL DEFAULT 0;
+ALTER TABLE [dbo].[DemandLaborInside] ADD [Quantity] DATETIME NOT NULL DEFAULT '1900-01-01';
+ALTER TABLE [dbo].[DemandOtherWorkInside] ADD [Quantity] INT NOT NULL DEFAULT 0;
+INSERT INTO [dbo].[WorkOrderState] ([Id], [Code], [Desc], [DemandCountsActive], [TemporaryStorageActive], [CanModifyDemands], [CanModifyActuals], [CanModifyPOLines], [CanModifyChargebacks], [CanModifyChargebackLines], [CanModifyDefinitionFields], [CanModifyOperationalFields], [AffectsFuturePMGeneration], [FilterAsOpen], [FilterAsClosed], [FilterAsVoid], [FilterAsDraft])
+	VALUES ('EAF985D5-5331-4154-AC71-B7C8A6F9019A', N'Open', N'Work in progress', 1, 1, 1, 1, 1, 1, 1, 0, 1, 1, 1, 0, 0, 0);
+INSERT INTO [dbo].[WorkOrderState] ([Id], [Code], [Desc], [DemandCountsActive], [TemporaryStorageActive], [CanModifyDemands], [CanModifyActuals], [CanModifyPOLines], [CanModifyChargebacks], [CanModifyChargebackLines], [CanModifyDefinitionFields], [CanModifyOperationalFields], [AffectsFuturePMGeneration], [FilterAsOpen], [FilterAsClosed], [FilterAsVoid], [FilterAsDraft])
+	VALUES ('8C4B26B4-36D9-42F6-B180-333A9EFF4B0F', N'Closed', N'Work completed', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0);
+INSERT INTO [dbo].[WorkOrderStateTransition] ([Id], [Operation], [CanTransitionWithoutUI], [FromStateID], [ToStateID], [Rank])
+	VALUES ('2A35A98E-3816-4BEF-806C-312D8771644D', N'Close', 0, 'EAF985D5-5331-4154-AC71-B7C8A6F9019A', '8C4B26B4-36D9-42F6-B180-333A9EFF4B0F', 1);

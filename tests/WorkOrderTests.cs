@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+using Dalsavik.Libraries.MVC;
+using Dalsavik.Libraries.MVC.Models;
+using Dalsavik.MainBossRemote.Controllers;
+using Dalsavik.MainBossRemote.Models;
+using WorkOrderEntities;
+using Xunit;
+
+// The work order jobs through their controllers, signed in as a MainBoss user whose contact the work
+// orders are assigned to: browse, view, comment, close, and actualize the resources.
+[Collection("Application")]
+public class WorkOrderTests {
+	static readonly Guid Open = new Guid("EAF985D5-5331-4154-AC71-B7C8A6F9019A"), Closed = new Guid("8C4B26B4-36D9-42F6-B180-333A9EFF4B0F");
+	readonly ApplicationDatabase app;
+	readonly Guid contact = Guid.NewGuid(), model = Guid.NewGuid(), category = Guid.NewGuid(), expense = Guid.NewGuid(), store = Guid.NewGuid(), shop = Guid.NewGuid();
+	readonly string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+	public WorkOrderTests(ApplicationDatabase app) {
+		this.app = app;
+		Guid user = Guid.NewGuid(), principal = Guid.NewGuid(), role = Guid.NewGuid();
+		Insert("User", new { Id = user, UserName = name, ScopeName = "Office" });
+		Insert("Contact", new { Id = contact, Code = name, UserID = user });
+		Insert("Principal", new { Id = principal, UserID = user });
+		Insert("Role", new { Id = role });
+		Insert("UserRole", new { Id = Guid.NewGuid(), PrincipalID = principal, RoleID = role });
+		Insert("Permission", new { Id = Guid.NewGuid(), RoleID = role, PermissionPathPattern = "Table.*" });
+		Insert("WorkOrderExpenseModelEntry", new { Id = Guid.NewGuid(), WorkOrderExpenseModelID = model, WorkOrderExpenseCategoryID = category, CostCenterID = expense });
+		app.SignIn(@"OFFICE\" + name);
+	}
+
+	void Insert(string table, object row) {
+		var columns = row.GetType().GetProperties();
+		using (var connection = new SqlConnection(app.Database.ConnectionString)) {
+			connection.Open();
+			var command = new SqlCommand(string.Format("INSERT INTO [dbo].[{0}] ({1}) VALUES ({2})", table,
+				string.Join(", ", columns.Select(c => "[" + c.Name + "]")), string.Join(", ", columns.Select(c => "@" + c.Name))), connection);
+			foreach (var c in columns)
+				command.Parameters.AddWithValue("@" + c.Name, c.GetValue(row, null));
+			command.ExecuteNonQuery();
+		}
+	}
+
+	object Scalar(string sql, object id) {
+		using (var connection = new SqlConnection(app.Database.ConnectionString)) {
+			connection.Open();
+			var command = new SqlCommand(sql, connection);
+			command.Parameters.AddWithValue("@id", id);
+			return command.ExecuteScalar();
+		}
+	}
+
+	// A work order in the state, assigned to the signed-in user's contact or to another's; returns its Id.
+	Guid AddWorkOrder(string number, Guid state, bool assigned) {
+		Guid id = Guid.NewGuid(), history = Guid.NewGuid(), assignee = Guid.NewGuid();
+		Insert("WorkOrder", new { Id = id, Number = number, UnitLocationID = Guid.NewGuid(), CurrentWorkOrderStateHistoryID = history, Subject = "Fix " + number, WorkOrderExpenseModelID = model,
+			StartDateEstimate = DateTime.Today, EndDateEstimate = DateTime.Today, SelectPrintFlag = false, TotalDemand = 0m, TotalActual = 0m, TemporaryStorageEmpty = true });
+		Insert("WorkOrderStateHistory", new { Id = history, EntryDate = DateTime.Today, EffectiveDate = DateTime.Today, EffectiveDateReadonly = false, WorkOrderID = id, WorkOrderStateID = state });
+		Insert("WorkOrderAssignee", new { Id = assignee, ContactID = assigned ? contact : Guid.NewGuid(), ReceiveNotification = false });
+		Insert("WorkOrderAssignmentAll", new { Id = Guid.NewGuid(), WorkOrderAssigneeID = assignee, WorkOrderID = id });
+		return id;
+	}
+
+	Guid AddDemand(Guid workOrder) {
+		Guid demand = Guid.NewGuid();
+		Insert("Demand", new { Id = demand, WorkOrderID = workOrder, DemandActualCalculationInitValue = 0, WorkOrderExpenseCategoryID = category, EntryDate = DateTime.Now, ActualCost = 0m });
+		return demand;
+	}
+
+	// 4 filters at 2.50 from the store, then 3 hours of a mechanic at 20.00 an hour.
+	Guid[] AddItemAndLabor(Guid workOrder) {
+		Guid item = Guid.NewGuid(), location = Guid.NewGuid(), itemLocation = Guid.NewGuid(), labor = Guid.NewGuid(), itemDemand = AddDemand(workOrder);
+		Insert("Item", new { Id = item, Code = "Filter", OnHand = 10, OnReserve = 0, OnOrder = 0, Available = 10, TotalCost = 25m });
+		Insert("Location", new { Id = location, Code = "Store" });
+		Insert("ItemLocation", new { Id = itemLocation, ItemID = item, LocationID = location });
+		Insert("ActualItemLocation", new { Id = Guid.NewGuid(), ItemLocationID = itemLocation, CostCenterID = store, EffectiveMinimum = 0, EffectiveMaximum = 0, OnHand = 10, OnOrder = 0, OnReserve = 0, UnitCost = 2.5m, TotalCost = 25m });
+		Insert("DemandItem", new { Id = Guid.NewGuid(), DemandID = itemDemand, ItemLocationID = itemLocation, Quantity = 4 });
+		Guid laborDemand = AddDemand(workOrder);
+		Insert("LaborInside", new { Id = labor, Code = "Mechanic", CostCenterID = shop, Cost = 20m });
+		Insert("DemandLaborInside", new { Id = Guid.NewGuid(), DemandID = laborDemand, LaborInsideID = labor, Quantity = new DateTime(1900, 1, 1, 3, 0, 0) });
+		return new[] { itemDemand, laborDemand };
+	}
+
+	static T NewController<T>() where T : Controller, new() {
+		var controller = new T();
+		controller.ControllerContext = new ControllerContext(new HttpContextWrapper(HttpContext.Current), new RouteData(), controller);
+		return controller;
+	}
+
+	static FormCollectionWithType Form(params string[] nameValues) {
+		var form = new FormCollectionWithType();
+		for (int i = 0; i < nameValues.Length; i += 2)
+			form.Add(nameValues[i], nameValues[i + 1]);
+		return form;
+	}
+
+	static WorkOrder ViewModel(Guid workOrder) {
+		var result = (ViewResult)NewController<WorkOrderController>().View(workOrder, null);
+		Assert.Equal(workOrder, result.ViewData["WorkOrderID"]);
+		return (WorkOrder)result.Model;
+	}
+
+	// The work order's page, and the Actualize post of it with the resources checked and the inputs given.
+	ActionResult Actualize(Guid workOrder, WorkOrderController controller, params string[] checkedInputs) {
+		var fields = new List<string> { "WorkOrderID", workOrder.ToString(), "OriginalValuesModel", SerializationUtils.Serialize(ViewModel(workOrder).Resources) };
+		for (int i = 0; i < checkedInputs.Length; i += 2)
+			fields.AddRange(new[] { "CheckBox_" + checkedInputs[i], "true", "CheckBox_" + checkedInputs[i], "false", "Input_" + checkedInputs[i], checkedInputs[i + 1] });
+		return controller.Actualize(Form(fields.ToArray()));
+	}
+
+	[Fact]
+	public void IndexListsTheUsersOpenAssignedWorkOrders() {
+		AddWorkOrder("WO-2", Open, true);
+		AddWorkOrder("WO-1", Open, true);
+		AddWorkOrder("WO-3", Closed, true);
+		AddWorkOrder("WO-4", Open, false);
+		var result = (ViewResult)NewController<WorkOrderController>().Index("Done");
+		Assert.Equal(new[] { "WO-1", "WO-2" }, ((IEnumerable<WorkOrder>)result.Model).Select(w => w.Number));
+		Assert.Equal("Done", result.ViewData["ResultMessage"]);
+	}
+
+	[Fact]
+	public void ViewShowsTheWorkOrderWithItsHistoryAndNoResources() {
+		Guid id = AddWorkOrder("WO-5", Open, true);
+		WorkOrder w = ViewModel(id);
+		Assert.Equal("WO-5", w.Number);
+		Assert.Equal("Open", w.WorkOrderStateHistoryWorkOrder.Single().WorkOrderState.Code);
+		Assert.Empty(w.Resources);
+	}
+
+	[Fact]
+	public void AddCommentAddsAHistoryEntryInTheSameState() {
+		Guid id = AddWorkOrder("WO-6", Open, true), status = Guid.NewGuid();
+		Insert("WorkOrderStateHistoryStatus", new { Id = status, Code = "Waiting" });
+		var page = (ViewResult)NewController<WorkOrderStateHistoryController>().AddComment(id, ViewModel(id).CurrentWorkOrderStateHistoryID);
+		var m = (WorkOrderStateHistoryModel)page.Model;
+		Assert.Equal("WO-6", page.ViewData["WorkOrderNumber"]);
+		Assert.Contains(m.WorkOrderStateHistoryStatusPickList, s => s.Text == "Waiting");
+		var result = (RedirectToRouteResult)NewController<WorkOrderStateHistoryController>().AddComment(Form("WorkOrderID", id.ToString(),
+			"CurrentWorkOrderStateHistoryID", m.CurrentWorkOrderStateHistoryID.ToString(), "WorkOrderStateHistoryStatusID", status.ToString(), "Comment", "Parts ordered"));
+		Assert.Equal(id, result.RouteValues["workorderId"]);
+		WorkOrderStateHistory current = ViewModel(id).CurrentWorkOrderStateHistory;
+		Assert.Equal(new object[] { "Parts ordered", "Waiting", "Open", 2 },
+			new object[] { current.Comment, current.WorkOrderStateHistoryStatus.Code, current.WorkOrderState.Code, current.WorkOrder.WorkOrderStateHistoryWorkOrder.Count });
+		Assert.NotNull(current.UserID);
+	}
+
+	// The Close form carries the model it was opened with (OriginalValuesModel) as the page serializes it.
+	ActionResult Close(Guid id, Guid history, string closeCode, Action<WorkOrderStateHistoryModel> change) {
+		var opened = (WorkOrderStateHistoryModel)((ViewResult)NewController<WorkOrderStateHistoryController>().Close(id, history)).Model;
+		change(opened);
+		var controller = NewController<WorkOrderStateHistoryController>();
+		// The serializer reads its settings through ASP.NET's configuration, which wants a hosted request.
+		HttpContext context = HttpContext.Current;
+		HttpContext.Current = null;
+		controller.OriginalValuesModel = (WorkOrderStateHistoryModel)SerializationUtils.DeSerialize<WorkOrderStateHistoryModel>(SerializationUtils.Serialize<WorkOrderStateHistoryModel>(opened));
+		HttpContext.Current = context;
+		return controller.Close(Form("WorkOrderID", id.ToString(), "CloseCodeID", closeCode, "Comment", "All done"));
+	}
+
+	[Fact]
+	public void CloseClosesTheWorkOrderWithItsCloseCode() {
+		Guid id = AddWorkOrder("WO-7", Open, true), closeCode = Guid.NewGuid();
+		Insert("CloseCode", new { Id = closeCode, Code = "Repaired" });
+		var result = (RedirectToRouteResult)Close(id, ViewModel(id).CurrentWorkOrderStateHistoryID, closeCode.ToString(), opened => { });
+		Assert.Equal("../WorkOrder/Index", result.RouteValues["action"]);
+		WorkOrder w = ViewModel(id);
+		Assert.Equal(new object[] { "Closed", "All done", "Repaired" }, new object[] { w.CurrentWorkOrderStateHistory.WorkOrderState.Code, w.CurrentWorkOrderStateHistory.Comment, w.CloseCode.Code });
+		Assert.DoesNotContain(((IEnumerable<WorkOrder>)((ViewResult)NewController<WorkOrderController>().Index(null)).Model), o => o.Id == id);
+	}
+
+	[Fact]
+	public void AWorkOrderThatMovedOnIsNeitherClosedNorCommented() {
+		Guid id = AddWorkOrder("WO-8", Open, true), history = ViewModel(id).CurrentWorkOrderStateHistoryID;
+		Assert.Throws<DBConcurrencyException>(() => Close(id, history, "", opened => opened.CurrentWorkOrderStateHistoryID = Guid.NewGuid()));
+		Assert.Throws<DBConcurrencyException>(() => NewController<WorkOrderStateHistoryController>().AddComment(Form("WorkOrderID", id.ToString(), "CurrentWorkOrderStateHistoryID", Guid.NewGuid().ToString())));
+		Assert.Throws<DBConcurrencyException>(() => NewController<WorkOrderStateHistoryController>().Close(id, Guid.NewGuid()));
+		Assert.Equal(history, ViewModel(id).CurrentWorkOrderStateHistoryID);
+	}
+
+	[Fact]
+	public void TheResourcesAreTheWorkOrdersItemAndLaborDemands() {
+		Guid id = AddWorkOrder("WO-9", Open, true);
+		Guid[] demands = AddItemAndLabor(id);
+		var resources = ViewModel(id).Resources;
+		Assert.Equal(demands, resources.Select(r => r.Id));
+		Assert.Equal(new object[] { "Filter", "Store", "4", "0", "4", true }, new object[] { resources[0].Description.Description, resources[0].Description.Location, resources[0].Quantity, resources[0].ActualQuantity, resources[0].RemainingToActualize, resources[0].CanBeActualized });
+		Assert.Equal(new object[] { "Mechanic", "03:00:00", "00:00:00", "03:00:00", true }, new object[] { resources[1].Description.Description, resources[1].Quantity, resources[1].ActualQuantity, resources[1].RemainingToActualize, resources[1].CanBeActualized });
+	}
+
+	[Fact]
+	public void ActualizingRecordsEachActualWithItsCostBetweenTheCostCenters() {
+		Guid id = AddWorkOrder("WO-10", Open, true);
+		Guid[] demands = AddItemAndLabor(id);
+		var result = (RedirectToRouteResult)Actualize(id, NewController<WorkOrderController>(), demands[0].ToString(), "4", demands[1].ToString(), "1:30");
+		Assert.Equal(new object[] { "View", id, "Resources actualized: 2" }, new object[] { result.RouteValues["action"], result.RouteValues["workorderId"], result.RouteValues["resultMessage"] });
+		Assert.Equal(4, Scalar("SELECT [Quantity] FROM [dbo].[ActualItem] WHERE [DemandItemID] = (SELECT [Id] FROM [dbo].[DemandItem] WHERE [DemandID] = @id)", demands[0]));
+		Assert.Equal(new DateTime(1900, 1, 1, 1, 30, 0), Scalar("SELECT [Quantity] FROM [dbo].[ActualLaborInside] WHERE [DemandLaborInsideID] = (SELECT [Id] FROM [dbo].[DemandLaborInside] WHERE [DemandID] = @id)", demands[1]));
+		Assert.Equal(10m, Scalar("SELECT [Cost] FROM [dbo].[AccountingTransaction] WHERE [FromCostCenterID] = @id", store));
+		Assert.Equal(30m, Scalar("SELECT [Cost] FROM [dbo].[AccountingTransaction] WHERE [FromCostCenterID] = @id", shop));
+		Assert.Equal(2, Scalar("SELECT COUNT(*) FROM [dbo].[AccountingTransaction] WHERE [ToCostCenterID] = @id", expense));
+		Assert.Equal(new[] { 10m, 30m }, demands.Select(d => (decimal)Scalar("SELECT [ActualCost] FROM [dbo].[Demand] WHERE [Id] = @id", d)));
+		var resources = ViewModel(id).Resources;
+		Assert.Equal(new object[] { "0", false, "01:30:00", "01:30:00", true }, new object[] { resources[0].RemainingToActualize, resources[0].CanBeActualized, resources[1].ActualQuantity, resources[1].RemainingToActualize, resources[1].CanBeActualized });
+	}
+
+	[Fact]
+	public void AQuantityThatDoesNotParseOrIsTooLargeIsARuleViolationAndNothingIsRecorded() {
+		Guid id = AddWorkOrder("WO-11", Open, true);
+		Guid[] demands = AddItemAndLabor(id);
+		var controller = NewController<WorkOrderController>();
+		var result = (ViewResult)Actualize(id, controller, demands[0].ToString(), "5", demands[1].ToString(), "soon");
+		Assert.Equal("View", result.ViewName);
+		Assert.Equal(2, ((WorkOrder)result.Model).Resources.Count);
+		Assert.Equal(new[] { "Input_" + demands[0], "Input_" + demands[1] }, controller.ModelState.Where(s => s.Value.Errors.Count > 0).Select(s => s.Key).OrderBy(k => k != "Input_" + demands[0]));
+		Assert.Equal(0, Scalar("SELECT COUNT(*) FROM [dbo].[AccountingTransaction] WHERE [ToCostCenterID] = @id", expense));
+	}
+
+	[Fact]
+	public void AClosedWorkOrderIsNotActualized() {
+		Guid id = AddWorkOrder("WO-12", Open, true);
+		Guid[] demands = AddItemAndLabor(id);
+		string page = SerializationUtils.Serialize(ViewModel(id).Resources);
+		Close(id, ViewModel(id).CurrentWorkOrderStateHistoryID, "", opened => { });
+		Assert.DoesNotContain(ViewModel(id).Resources, r => r.CanBeActualized);
+		var controller = NewController<WorkOrderController>();
+		var result = (ViewResult)controller.Actualize(Form("WorkOrderID", id.ToString(), "OriginalValuesModel", page, "CheckBox_" + demands[0], "true", "Input_" + demands[0], "4"));
+		Assert.Equal("View", result.ViewName);
+		Assert.False(controller.ModelState.IsValid);
+		Assert.Equal(0, Scalar("SELECT COUNT(*) FROM [dbo].[ActualItem] WHERE [DemandItemID] = (SELECT [Id] FROM [dbo].[DemandItem] WHERE [DemandID] = @id)", demands[0]));
+	}
+}
