@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
@@ -13,17 +17,16 @@ using Dalsavik.MainBossRemote.Models;
 using WorkOrderEntities;
 using Xunit;
 
-// The work order jobs through their controllers, signed in as a MainBoss user whose contact the work
-// orders are assigned to: browse, view, comment, close, and actualize the resources.
-[Collection("Application")]
-public class WorkOrderTests {
-	static readonly Guid Open = new Guid("EAF985D5-5331-4154-AC71-B7C8A6F9019A"), Closed = new Guid("8C4B26B4-36D9-42F6-B180-333A9EFF4B0F");
-	readonly ApplicationDatabase app;
-	readonly Guid contact = Guid.NewGuid(), model = Guid.NewGuid(), category = Guid.NewGuid(), expense = Guid.NewGuid(), store = Guid.NewGuid(), shop = Guid.NewGuid();
-	readonly string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+// Rows of the work order jobs in the database of the connection string: a MainBoss user OFFICE\<name>
+// allowed every table, an expense model, and the work orders and demands the tests add.
+public abstract class WorkOrderRows {
+	protected static readonly Guid Open = new Guid("EAF985D5-5331-4154-AC71-B7C8A6F9019A"), Closed = new Guid("8C4B26B4-36D9-42F6-B180-333A9EFF4B0F");
+	readonly string connectionString;
+	protected readonly Guid contact = Guid.NewGuid(), model = Guid.NewGuid(), category = Guid.NewGuid(), expense = Guid.NewGuid(), store = Guid.NewGuid(), shop = Guid.NewGuid();
+	protected readonly string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-	public WorkOrderTests(ApplicationDatabase app) {
-		this.app = app;
+	protected WorkOrderRows(string connectionString) {
+		this.connectionString = connectionString;
 		Guid user = Guid.NewGuid(), principal = Guid.NewGuid(), role = Guid.NewGuid();
 		Insert("User", new { Id = user, UserName = name, ScopeName = "Office" });
 		Insert("Contact", new { Id = contact, Code = name, UserID = user });
@@ -32,12 +35,11 @@ public class WorkOrderTests {
 		Insert("UserRole", new { Id = Guid.NewGuid(), PrincipalID = principal, RoleID = role });
 		Insert("Permission", new { Id = Guid.NewGuid(), RoleID = role, PermissionPathPattern = "Table.*" });
 		Insert("WorkOrderExpenseModelEntry", new { Id = Guid.NewGuid(), WorkOrderExpenseModelID = model, WorkOrderExpenseCategoryID = category, CostCenterID = expense });
-		app.SignIn(@"OFFICE\" + name);
 	}
 
-	void Insert(string table, object row) {
+	protected void Insert(string table, object row) {
 		var columns = row.GetType().GetProperties();
-		using (var connection = new SqlConnection(app.Database.ConnectionString)) {
+		using (var connection = new SqlConnection(connectionString)) {
 			connection.Open();
 			var command = new SqlCommand(string.Format("INSERT INTO [dbo].[{0}] ({1}) VALUES ({2})", table,
 				string.Join(", ", columns.Select(c => "[" + c.Name + "]")), string.Join(", ", columns.Select(c => "@" + c.Name))), connection);
@@ -47,8 +49,8 @@ public class WorkOrderTests {
 		}
 	}
 
-	object Scalar(string sql, object id) {
-		using (var connection = new SqlConnection(app.Database.ConnectionString)) {
+	protected object Scalar(string sql, object id) {
+		using (var connection = new SqlConnection(connectionString)) {
 			connection.Open();
 			var command = new SqlCommand(sql, connection);
 			command.Parameters.AddWithValue("@id", id);
@@ -57,7 +59,7 @@ public class WorkOrderTests {
 	}
 
 	// A work order in the state, assigned to the signed-in user's contact or to another's; returns its Id.
-	Guid AddWorkOrder(string number, Guid state, bool assigned) {
+	protected Guid AddWorkOrder(string number, Guid state, bool assigned) {
 		Guid id = Guid.NewGuid(), history = Guid.NewGuid(), assignee = Guid.NewGuid();
 		Insert("WorkOrder", new { Id = id, Number = number, UnitLocationID = Guid.NewGuid(), CurrentWorkOrderStateHistoryID = history, Subject = "Fix " + number, WorkOrderExpenseModelID = model,
 			StartDateEstimate = DateTime.Today, EndDateEstimate = DateTime.Today, SelectPrintFlag = false, TotalDemand = 0m, TotalActual = 0m, TemporaryStorageEmpty = true });
@@ -74,7 +76,7 @@ public class WorkOrderTests {
 	}
 
 	// 4 filters at 2.50 from the store, then 3 hours of a mechanic at 20.00 an hour.
-	Guid[] AddItemAndLabor(Guid workOrder) {
+	protected Guid[] AddItemAndLabor(Guid workOrder) {
 		Guid item = Guid.NewGuid(), location = Guid.NewGuid(), itemLocation = Guid.NewGuid(), labor = Guid.NewGuid(), itemDemand = AddDemand(workOrder);
 		Insert("Item", new { Id = item, Code = "Filter", OnHand = 10, OnReserve = 0, OnOrder = 0, Available = 10, TotalCost = 25m });
 		Insert("Location", new { Id = location, Code = "Store" });
@@ -85,6 +87,17 @@ public class WorkOrderTests {
 		Insert("LaborInside", new { Id = labor, Code = "Mechanic", CostCenterID = shop, Cost = 20m });
 		Insert("DemandLaborInside", new { Id = Guid.NewGuid(), DemandID = laborDemand, LaborInsideID = labor, Quantity = new DateTime(1900, 1, 1, 3, 0, 0) });
 		return new[] { itemDemand, laborDemand };
+	}
+
+}
+
+// The work order jobs through their controllers, signed in as the MainBoss user whose contact the work
+// orders are assigned to: browse, view, comment, close, and actualize the resources.
+[Collection("Application")]
+public class WorkOrderTests : WorkOrderRows {
+	public WorkOrderTests(ApplicationDatabase app)
+		: base(app.Database.ConnectionString) {
+		app.SignIn(@"OFFICE\" + name);
 	}
 
 	static T NewController<T>() where T : Controller, new() {
@@ -234,5 +247,58 @@ public class WorkOrderTests {
 		Assert.Equal("View", result.ViewName);
 		Assert.False(controller.ModelState.IsValid);
 		Assert.Equal(0, Scalar("SELECT COUNT(*) FROM [dbo].[ActualItem] WHERE [DemandItemID] = (SELECT [Id] FROM [dbo].[DemandItem] WHERE [DemandID] = @id)", demands[0]));
+	}
+}
+
+// The work order pages and posts of the site started as the README says.
+public class WorkOrderPageTests : WorkOrderRows, IClassFixture<Hosting> {
+	readonly Hosting hosting;
+
+	public WorkOrderPageTests(Hosting hosting)
+		: base(hosting.ConnectionString) {
+		this.hosting = hosting;
+	}
+
+	// The response to a GET, or to a POST of the form fields, from the signed-in user, redirects not followed.
+	string Send(string path, out string location, params string[] form) {
+		var request = (HttpWebRequest)WebRequest.Create(hosting.Url + path);
+		request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(@"OFFICE\" + name + ":any"));
+		request.AllowAutoRedirect = false;
+		if (form.Length > 0) {
+			byte[] body = Encoding.UTF8.GetBytes(string.Join("&", Enumerable.Range(0, form.Length / 2).Select(i => form[2 * i] + "=" + Uri.EscapeDataString(form[2 * i + 1]))));
+			request.Method = "POST";
+			request.ContentType = "application/x-www-form-urlencoded";
+			using (var stream = request.GetRequestStream())
+				stream.Write(body, 0, body.Length);
+		}
+		using (var response = (HttpWebResponse)request.GetResponse())
+		using (var reader = new StreamReader(response.GetResponseStream())) {
+			location = response.Headers["Location"];
+			return reader.ReadToEnd();
+		}
+	}
+
+	[Fact]
+	public void TheWorkOrderPagesAndPostsWorkFromTheStartedSite() {
+		string location;
+		Guid id = AddWorkOrder("WO-20", Open, true), closeCode = Guid.NewGuid();
+		Guid history = (Guid)Scalar("SELECT [CurrentWorkOrderStateHistoryID] FROM [dbo].[WorkOrder] WHERE [Id] = @id", id);
+		Insert("CloseCode", new { Id = closeCode, Code = "Repaired" });
+		string close = "WorkOrderStateHistory/Close?workorderId=" + id + "&amp;currentWorkOrderStateHistoryId=" + history;
+		string index = Send("WorkOrder", out location);
+		Assert.Contains("href=\"/" + close + "\"", index);
+		Assert.Contains("href=\"/WorkOrder/View?workorderId=" + id + "\">WO-20</a>", index);
+		Assert.Contains("Add Comment to Work Order WO-20", Send(close.Replace("Close", "AddComment").Replace("&amp;", "&"), out location));
+		string opened = WebUtility.HtmlDecode(Regex.Match(Send(close.Replace("&amp;", "&"), out location), "name=\"OriginalValuesModel\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value);
+		Send(close.Replace("&amp;", "&"), out location, "WorkOrderID", id.ToString(), "OriginalValuesModel", opened.Replace(history.ToString(), Guid.NewGuid().ToString()), "CloseCodeID", closeCode.ToString());
+		Assert.Equal("/WorkOrder/View?workorderId=" + id, location);
+		Send(close.Replace("&amp;", "&"), out location, "WorkOrderID", id.ToString(), "OriginalValuesModel", opened, "CloseCodeID", closeCode.ToString(), "Comment", "<b>done</b>");
+		Assert.Equal("/WorkOrder/Index", location);
+		Assert.Equal(closeCode, Scalar("SELECT [CloseCodeID] FROM [dbo].[WorkOrder] WHERE [Id] = @id", id));
+
+		Guid open = AddWorkOrder("WO-21", Open, true), filters = AddItemAndLabor(open)[0];
+		Send("WorkOrder/Actualize", out location, "WorkOrderID", open.ToString(), "CheckBox_" + filters, "true", "CheckBox_" + filters, "false", "Input_" + filters, "3");
+		Assert.Equal("/WorkOrder/View?workorderId=" + open + "&resultMessage=Resources%20actualized%3A%201", location);
+		Assert.Equal(7.5m, Scalar("SELECT [ActualCost] FROM [dbo].[Demand] WHERE [Id] = @id", filters));
 	}
 }

@@ -41,9 +41,9 @@ namespace ASP
             }
         }
         
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         
@@ -181,14 +181,14 @@ namespace ASP
             // ActionLink returns an IHtmlString. HttpUtility.HtmlEncode(object) writes such a
             // value as it is rather than encoding it, so the anchor markup reaches the page
             // intact.
-            @__w.Write(System.Web.HttpUtility.HtmlEncode(Html.ActionLink(Dalsavik.MainBossRemote.T.Text("Close"), "Close", "WorkOrderStateHistory", new { id = item.Id, state = item.CurrentWorkOrderStateHistoryID }, new { @class = "StateActionLink" })));
+            @__w.Write(System.Web.HttpUtility.HtmlEncode(Html.ActionLink(Dalsavik.MainBossRemote.T.Text("Close"), "Close", "WorkOrderStateHistory", new { workorderId = item.Id, currentWorkOrderStateHistoryId = item.CurrentWorkOrderStateHistoryID }, new { @class = "StateActionLink" })));
 
             #line default
 
             @__w.Write(" </td>\r\n\t\t\t<td>");
 
             #line 37 "..\..\Views\WorkOrder\Index.aspx"
-            @__w.Write(System.Web.HttpUtility.HtmlEncode(Html.ActionLink(item.Number, "View", new { id = item.Id, menuKey = "" })));
+            @__w.Write(System.Web.HttpUtility.HtmlEncode(Html.ActionLink(item.Number, "View", new { workorderId = item.Id, menuKey = "" })));
 
             #line default
 
