@@ -305,7 +305,10 @@ CREATE TABLE [dbo].[Request] (
 	[AccessCodeID] UNIQUEIDENTIFIER NULL,
 	[CurrentRequestStateHistoryID] UNIQUEIDENTIFIER NOT NULL
 );
-CREATE TABLE [dbo].[RequestAssignee] ([Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY);
+CREATE TABLE [dbo].[RequestAssignee] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[ContactID] UNIQUEIDENTIFIER NOT NULL
+);
 CREATE TABLE [dbo].[RequestAssigneeStatistics] ([Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY);
 CREATE TABLE [dbo].[RequestPriority] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
@@ -316,7 +319,9 @@ CREATE TABLE [dbo].[RequestState] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
 	[Code] NVARCHAR(50) NOT NULL,
 	[Desc] NVARCHAR(150) NULL,
-	[FilterAsInProgress] BIT NULL
+	[FilterAsInProgress] BIT NULL,
+	[FilterAsNew] BIT NULL,
+	[FilterAsClosed] BIT NULL
 );
 CREATE TABLE [dbo].[RequestStateHistory] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
@@ -538,3 +543,19 @@ INSERT INTO [dbo].[WorkOrderState] ([Id], [Code], [Desc], [DemandCountsActive], 
 	VALUES ('8C4B26B4-36D9-42F6-B180-333A9EFF4B0F', N'Closed', N'Work completed', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0);
 INSERT INTO [dbo].[WorkOrderStateTransition] ([Id], [Operation], [CanTransitionWithoutUI], [FromStateID], [ToStateID], [Rank])
 	VALUES ('2A35A98E-3816-4BEF-806C-312D8771644D', N'Close', 0, 'EAF985D5-5331-4154-AC71-B7C8A6F9019A', '8C4B26B4-36D9-42F6-B180-333A9EFF4B0F', 1);
+-- Requests: who is assigned to them, the numbers given back by the request counter, the counter's
+-- variables (the next number and its format) and the states a request goes through.
+CREATE TABLE [dbo].[RequestAssignment] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[RequestAssigneeID] UNIQUEIDENTIFIER NOT NULL,
+	[RequestID] UNIQUEIDENTIFIER NOT NULL
+);
+CREATE TABLE [dbo].[SpoiledRequestSequence] (
+	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+	[Sequence] INT NOT NULL
+);
+INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'RequestSequence', N'1');
+INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'RequestSequenceFormat', N'R{0:D6}');
+INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001', N'New', N'New request', 1, 0, 0);
+INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002', N'InProgress', N'Request in progress', 0, 1, 0);
+INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0003', N'Closed', N'Closed request', 0, 0, 1);
