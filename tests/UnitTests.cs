@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Web.Mvc;
+using AttentionStatusEntities;
 using Dalsavik.MainBossRemote.Controllers;
 using Dalsavik.MainBossRemote.Models;
 using UnitEntities;
@@ -30,11 +31,21 @@ public abstract class UnitRows : WorkOrderRows {
 // Viewing a unit, and the signed-in user's assignment status, through the controllers as MVC runs them.
 [Collection("Application")]
 public class UnitTests : UnitRows {
+	static readonly Guid NewRequest = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001"), RequestInProgress = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002");
 	readonly ApplicationDatabase app;
 
 	public UnitTests(ApplicationDatabase app)
 		: base(app.Database.ConnectionString) {
 		this.app = app;
+	}
+
+	// A request in the state, assigned to the user's contact or to another's.
+	void AddRequest(Guid state, bool assigned) {
+		Guid id = Guid.NewGuid(), history = Guid.NewGuid(), assignee = Guid.NewGuid();
+		Insert("Request", new { Id = id, Number = "R", Subject = "S", RequestorID = Guid.NewGuid(), CurrentRequestStateHistoryID = history });
+		Insert("RequestStateHistory", new { Id = history, RequestID = id, EffectiveDate = DateTime.Today, RequestStateID = state });
+		Insert("RequestAssignee", new { Id = assignee, ContactID = assigned ? contact : Guid.NewGuid() });
+		Insert("RequestAssignment", new { Id = Guid.NewGuid(), RequestAssigneeID = assignee, RequestID = id });
 	}
 
 	[Fact]
@@ -50,6 +61,28 @@ public class UnitTests : UnitRows {
 		Assert.Null(model.UnitCategory);
 		Assert.Equal("http://docs/pump.pdf", model.BaseRelativeLocation.BaseLocation.AttachmentUnitLocation.Single().Path);
 		Assert.Equal("5 kW", model.BaseRelativeLocation.BaseLocation.SpecificationUnitLocation.Single().ReportText);
+	}
+
+	[Fact]
+	public void AssignmentCountsTheUsersOwnRequestsAndWorkOrdersByState() {
+		Guid draft = Guid.NewGuid();
+		Insert("WorkOrderState", new { Id = draft, Code = "Draft", DemandCountsActive = false, TemporaryStorageActive = false, CanModifyDemands = true, CanModifyActuals = false, CanModifyPOLines = false,
+			CanModifyChargebacks = false, CanModifyChargebackLines = false, CanModifyDefinitionFields = true, CanModifyOperationalFields = true, AffectsFuturePMGeneration = false, FilterAsDraft = true });
+		AddWorkOrder("A-1", draft, true);
+		AddWorkOrder("A-2", Open, true);
+		AddWorkOrder("A-3", Open, true);
+		AddWorkOrder("A-4", Closed, true);
+		AddWorkOrder("A-5", Open, false);
+		AddRequest(RequestInProgress, true);
+		AddRequest(NewRequest, true);
+		AddRequest(NewRequest, true);
+		AddRequest(NewRequest, false);
+		app.SignIn(@"OFFICE\" + name);
+
+		var invocation = new Invocation(new AssignmentController(), "Index", null);
+		var status = (AttentionStatus)invocation.Model;
+		Assert.Equal("Index", invocation.View);
+		Assert.Equal(new int?[] { 2, 1, 1, 2, 0, 0 }, new[] { status.NumNewRequests, status.NumInProgressRequests, status.NumNewWorkOrders, status.NumInProgressWorkOrders, status.NumNewPurchaseOrders, status.NumInProgressPurchaseOrders });
 	}
 
 	[Fact]

@@ -71,16 +71,6 @@ CREATE TABLE [dbo].[Attachment] (
 	[Code] NVARCHAR(50) NOT NULL,
 	[Path] NVARCHAR(MAX) NOT NULL
 );
-CREATE TABLE [dbo].[AttentionStatus] (
-	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
-	[UserID] UNIQUEIDENTIFIER NOT NULL,
-	[NumNewRequests] INT NULL,
-	[NumInProgressRequests] INT NULL,
-	[NumNewWorkOrders] INT NULL,
-	[NumInProgressWorkOrders] INT NULL,
-	[NumNewPurchaseOrders] INT NULL,
-	[NumInProgressPurchaseOrders] INT NULL
-);
 CREATE TABLE [dbo].[CloseCode] (
 	[Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
 	[Code] NVARCHAR(50) NOT NULL,
@@ -559,3 +549,33 @@ INSERT INTO [dbo].[__Variables] ([Name], [Value]) VALUES (N'RequestSequenceForma
 INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001', N'New', N'New request', 1, 0, 0);
 INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002', N'InProgress', N'Request in progress', 0, 1, 0);
 INSERT INTO [dbo].[RequestState] ([Id], [Code], [Desc], [FilterAsNew], [FilterAsInProgress], [FilterAsClosed]) VALUES ('2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0003', N'Closed', N'Closed request', 0, 0, 1);
+GO
+-- What awaits each user (the Assignment page): the requests and work orders assigned to the user's
+-- contact, counted by the flags of their current state. No purchase order has an assignee here.
+CREATE VIEW [dbo].[AttentionStatus] AS
+SELECT [U].[Id] AS [Id], [U].[Id] AS [UserID],
+	COALESCE([R].[New], 0) AS [NumNewRequests], COALESCE([R].[InProgress], 0) AS [NumInProgressRequests],
+	COALESCE([W].[New], 0) AS [NumNewWorkOrders], COALESCE([W].[InProgress], 0) AS [NumInProgressWorkOrders],
+	0 AS [NumNewPurchaseOrders], 0 AS [NumInProgressPurchaseOrders]
+FROM [dbo].[User] AS [U]
+LEFT JOIN (SELECT [C].[UserID] AS [UserID],
+		SUM(CASE WHEN [S].[FilterAsNew] = 1 THEN 1 ELSE 0 END) AS [New],
+		SUM(CASE WHEN [S].[FilterAsInProgress] = 1 THEN 1 ELSE 0 END) AS [InProgress]
+	FROM [dbo].[Contact] AS [C]
+	JOIN [dbo].[RequestAssignee] AS [E] ON [E].[ContactID] = [C].[Id]
+	JOIN [dbo].[RequestAssignment] AS [A] ON [A].[RequestAssigneeID] = [E].[Id]
+	JOIN [dbo].[Request] AS [Q] ON [Q].[Id] = [A].[RequestID]
+	JOIN [dbo].[RequestStateHistory] AS [H] ON [H].[Id] = [Q].[CurrentRequestStateHistoryID]
+	JOIN [dbo].[RequestState] AS [S] ON [S].[Id] = [H].[RequestStateID]
+	GROUP BY [C].[UserID]) AS [R] ON [R].[UserID] = [U].[Id]
+LEFT JOIN (SELECT [C].[UserID] AS [UserID],
+		SUM(CASE WHEN [S].[FilterAsDraft] = 1 THEN 1 ELSE 0 END) AS [New],
+		SUM(CASE WHEN [S].[FilterAsOpen] = 1 THEN 1 ELSE 0 END) AS [InProgress]
+	FROM [dbo].[Contact] AS [C]
+	JOIN [dbo].[WorkOrderAssignee] AS [E] ON [E].[ContactID] = [C].[Id]
+	JOIN [dbo].[WorkOrderAssignmentAll] AS [A] ON [A].[WorkOrderAssigneeID] = [E].[Id]
+	JOIN [dbo].[WorkOrder] AS [O] ON [O].[Id] = [A].[WorkOrderID]
+	JOIN [dbo].[WorkOrderStateHistory] AS [H] ON [H].[Id] = [O].[CurrentWorkOrderStateHistoryID]
+	JOIN [dbo].[WorkOrderState] AS [S] ON [S].[Id] = [H].[WorkOrderStateID]
+	GROUP BY [C].[UserID]) AS [W] ON [W].[UserID] = [U].[Id];
+GO
