@@ -2,8 +2,8 @@ using System;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Linq;
-using AttentionStatusEntities;
 using Dalsavik.MainBossRemote.Models;
+using RequestEntities;
 using Xunit;
 
 // LINQ to SQL through the app's connection string, over the SQL Server stand-in.
@@ -14,56 +14,51 @@ public class DatabaseTests : IClassFixture<StandIn> {
 		this.database = database;
 	}
 
-	// The user row comes from plain SQL: this DataContext maps only the user's Id.
-	Guid AddUserWithStatus(int newRequests) {
-		Guid user = Guid.NewGuid();
-		using (var db = new AttentionStatusDataContext(database.ConnectionString)) {
-			db.ExecuteCommand("INSERT INTO [dbo].[User] ([Id], [UserName]) VALUES ({0}, {1})", user, "user" + newRequests);
-			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = Guid.NewGuid(), UserID = user, NumNewRequests = newRequests });
+	Contact AddRequestor(string code) {
+		var contact = new Contact { Id = Guid.NewGuid(), Code = code, Email = code + "@example.com" };
+		using (var db = new RequestDataContext(database.ConnectionString)) {
+			db.Requestor.InsertOnSubmit(new Requestor { Id = Guid.NewGuid(), Contact = contact });
 			db.SubmitChanges();
 		}
-		return user;
+		return contact;
 	}
 
 	[Fact]
-	public void SubmittedRowsAreFoundThroughTheirUser() {
-		Guid user = AddUserWithStatus(3);
-		AddUserWithStatus(4);
-		using (var db = new AttentionStatusDataContext(database.ConnectionString)) {
-			AttentionStatus status = db.AttentionStatus.Where(s => s.User.Id == user).Single();
-			Assert.Equal(3, status.NumNewRequests);
-			Assert.Null(status.NumNewWorkOrders);
-			Assert.Equal(user, status.User.Id);
+	public void SubmittedRowsAreFoundThroughTheirContact() {
+		Contact contact = AddRequestor("Jo");
+		AddRequestor("Al");
+		using (var db = new RequestDataContext(database.ConnectionString)) {
+			Requestor requestor = db.Requestor.Where(r => r.Contact.Email == contact.Email).Single();
+			Assert.Equal(contact.Id, requestor.ContactID);
+			Assert.Equal("Jo", requestor.Contact.Code);
+			Assert.Null(requestor.Hidden);
 		}
 	}
 
 	[Fact]
 	public void UpdateOfARowChangedMeanwhileIsAConflict() {
-		Guid user = AddUserWithStatus(1);
-		using (var mine = new AttentionStatusDataContext(database.ConnectionString))
-		using (var theirs = new AttentionStatusDataContext(database.ConnectionString)) {
-			AttentionStatus stale = mine.AttentionStatus.Single(s => s.UserID == user);
-			theirs.AttentionStatus.Single(s => s.UserID == user).NumNewRequests = 2;
+		Guid id = AddRequestor("Ed").Id;
+		using (var mine = new RequestDataContext(database.ConnectionString))
+		using (var theirs = new RequestDataContext(database.ConnectionString)) {
+			Contact stale = mine.Contact.Single(c => c.Id == id);
+			theirs.Contact.Single(c => c.Id == id).BusinessPhone = "555-0102";
 			theirs.SubmitChanges();
-			stale.NumNewRequests = 5;
+			stale.BusinessPhone = "555-0105";
 			Assert.Throws<ChangeConflictException>(() => mine.SubmitChanges());
 		}
-		using (var db = new AttentionStatusDataContext(database.ConnectionString))
-			Assert.Equal(2, db.AttentionStatus.Single(s => s.UserID == user).NumNewRequests);
+		using (var db = new RequestDataContext(database.ConnectionString))
+			Assert.Equal("555-0102", db.Contact.Single(c => c.Id == id).BusinessPhone);
 	}
 
 	[Fact]
 	public void FailedSubmitKeepsNoneOfItsRows() {
-		Guid user = AddUserWithStatus(1), fresh = Guid.NewGuid();
-		Guid taken;
-		using (var db = new AttentionStatusDataContext(database.ConnectionString))
-			taken = db.AttentionStatus.Single(s => s.UserID == user).Id;
-		using (var db = new AttentionStatusDataContext(database.ConnectionString)) {
-			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = fresh, UserID = user });
-			db.AttentionStatus.InsertOnSubmit(new AttentionStatus { Id = taken, UserID = user });
+		Guid taken = AddRequestor("Lu").Id, fresh = Guid.NewGuid();
+		using (var db = new RequestDataContext(database.ConnectionString)) {
+			db.Contact.InsertOnSubmit(new Contact { Id = fresh, Code = "Fresh" });
+			db.Contact.InsertOnSubmit(new Contact { Id = taken, Code = "Taken" });
 			Assert.Throws<SqlException>(() => db.SubmitChanges());
 		}
-		using (var db = new AttentionStatusDataContext(database.ConnectionString))
-			Assert.False(db.AttentionStatus.Any(s => s.Id == fresh));
+		using (var db = new RequestDataContext(database.ConnectionString))
+			Assert.False(db.Contact.Any(c => c.Id == fresh));
 	}
 }
