@@ -36,6 +36,11 @@ public sealed class Hosting : IDisposable {
 	/// <summary>The site's address, ending in "/".</summary>
 	public string Url { get; private set; }
 
+	/// <summary>The laid-out precompiled site.</summary>
+	public string Site {
+		get { return Path.Combine(directory, "root"); }
+	}
+
 	/// <summary>The connection string of the site's database.</summary>
 	public string ConnectionString { get; private set; }
 
