@@ -117,6 +117,23 @@ public class HostingTests : IClassFixture<Hosting> {
 	}
 
 	[Fact]
+	public void ADatabaseForANewerApplicationIsRefusedOnTheErrorPage() {
+		AddUser("kim", "Kim Lee");
+		const string setVersion = "UPDATE [dbo].[__Variables] SET [Value] = {0} WHERE [Name] = 'MinMBRemoteAppVersion'";
+		using (var db = new AuthenticationDataContext(hosting.ConnectionString)) {
+			db.ExecuteCommand(setVersion, "9.0.0.0");
+			try {
+				string page = Get("", "kim", new CookieContainer());
+				Assert.Contains("An unhandled error occurred.", page);
+				Assert.Contains("9.0.0.0", page);
+			} finally {
+				db.ExecuteCommand(setVersion, "3.4.0.16");
+			}
+		}
+		Assert.Contains("Kim Lee", Get("", "kim", new CookieContainer()));
+	}
+
+	[Fact]
 	public void WithoutCredentialsTheSiteAsksForBasicSignIn() {
 		var e = Assert.Throws<WebException>(() => WebRequest.Create(hosting.Url).GetResponse());
 		var response = (HttpWebResponse)e.Response;

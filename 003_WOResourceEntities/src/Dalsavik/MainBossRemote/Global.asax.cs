@@ -23,8 +23,9 @@ namespace Dalsavik.MainBossRemote {
 		}
 
 		protected void Application_PostAcquireRequestState(object sender, EventArgs e) {
-			// Only pages and MVC requests have a session.
-			if (Context.Session == null)
+			// Only pages and MVC requests have a session; the error page needs no application object,
+			// so that a refused setup can still be shown.
+			if (Context.Session == null || Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Error/", StringComparison.OrdinalIgnoreCase))
 				return;
 			var application = (MainBossRemoteApplication)Session[ApplicationInstanceKey];
 			if (application == null) {
