@@ -8,12 +8,12 @@ using Dalsavik.MainBossRemote;
 using Xunit;
 
 /// <summary>
-/// One SQL Server stand-in for the tests that open the application object: the app's settings
-/// (DatabaseServer/DatabaseName) point at it. The settings are global, so these tests share the
-/// collection "Application" and run one at a time.
+/// One started site for the tests that open the application object: the app's settings
+/// (DatabaseServer/DatabaseName) point at its database, and the tests can post to it. The settings
+/// are global, so these tests share the collection "Application" and run one at a time.
 /// </summary>
 public sealed class ApplicationDatabase : IDisposable {
-	public readonly StandIn Database = new StandIn();
+	public readonly Hosting Database = new Hosting();
 
 	public ApplicationDatabase() {
 		ConfigHandler.AppSettings = new NameValueCollection { { "DatabaseServer", Database.Server }, { "DatabaseName", "MainBoss" } };

@@ -23,7 +23,8 @@ public sealed class Hosting : IDisposable {
 		info.EnvironmentVariables["SITE_DIR"] = directory;
 		foreach (var port in new[] { "HTTP_PORT", "FASTCGI_PORT", "TDS_PORT" })
 			info.EnvironmentVariables[port] = FreePort().ToString();
-		ConnectionString = new DatabaseConnection(new Connection("127.0.0.1," + info.EnvironmentVariables["TDS_PORT"], "MainBoss")).ConnectionString;
+		Server = "127.0.0.1," + info.EnvironmentVariables["TDS_PORT"];
+		ConnectionString = new DatabaseConnection(new Connection(Server, "MainBoss")).ConnectionString;
 		start = Process.Start(info);
 		string line;
 		while ((line = start.StandardOutput.ReadLine()) != null && !line.StartsWith("MainBoss Remote: "))
@@ -40,6 +41,9 @@ public sealed class Hosting : IDisposable {
 	public string Site {
 		get { return Path.Combine(directory, "root"); }
 	}
+
+	/// <summary>The site's database server, as the app's settings name it: "127.0.0.1,port".</summary>
+	public string Server { get; private set; }
 
 	/// <summary>The connection string of the site's database.</summary>
 	public string ConnectionString { get; private set; }

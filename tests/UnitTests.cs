@@ -21,8 +21,8 @@ using Xunit;
 public abstract class UnitRows : WorkOrderRows {
 	protected static readonly Guid NewRequest = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0001"), RequestInProgress = new Guid("2E8A2A10-4A4E-4F0B-9A35-2C1D1D6A0002");
 
-	protected UnitRows(string connectionString)
-		: base(connectionString) {
+	protected UnitRows(Hosting hosting)
+		: base(hosting) {
 	}
 
 	protected Guid AddUnit() {
@@ -53,7 +53,7 @@ public class UnitTests : UnitRows {
 	readonly ApplicationDatabase app;
 
 	public UnitTests(ApplicationDatabase app)
-		: base(app.Database.ConnectionString) {
+		: base(app.Database) {
 		this.app = app;
 	}
 
@@ -105,11 +105,8 @@ public class UnitTests : UnitRows {
 
 // The unit page as the started site shows it.
 public class UnitPageTests : UnitRows, IClassFixture<Hosting> {
-	readonly Hosting hosting;
-
 	public UnitPageTests(Hosting hosting)
-		: base(hosting.ConnectionString) {
-		this.hosting = hosting;
+		: base(hosting) {
 	}
 
 	[Fact]

@@ -17,16 +17,18 @@ using Dalsavik.MainBossRemote.Models;
 using WorkOrderEntities;
 using Xunit;
 
-// Rows of the work order jobs in the database of the connection string: a MainBoss user OFFICE\<name>
+// Rows of the work order jobs in the database of the started site: a MainBoss user OFFICE\<name>
 // allowed every table, an expense model, and the work orders and demands the tests add.
 public abstract class WorkOrderRows {
 	protected static readonly Guid Open = new Guid("EAF985D5-5331-4154-AC71-B7C8A6F9019A"), Closed = new Guid("8C4B26B4-36D9-42F6-B180-333A9EFF4B0F");
+	protected readonly Hosting hosting;
 	readonly string connectionString;
 	protected readonly Guid contact = Guid.NewGuid(), model = Guid.NewGuid(), category = Guid.NewGuid(), expense = Guid.NewGuid(), store = Guid.NewGuid(), shop = Guid.NewGuid();
 	protected readonly string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-	protected WorkOrderRows(string connectionString) {
-		this.connectionString = connectionString;
+	protected WorkOrderRows(Hosting hosting) {
+		this.hosting = hosting;
+		connectionString = hosting.ConnectionString;
 		Guid user = Guid.NewGuid(), principal = Guid.NewGuid(), role = Guid.NewGuid();
 		Insert("User", new { Id = user, UserName = name, ScopeName = "Office" });
 		Insert("Contact", new { Id = contact, Code = name, UserID = user });
@@ -55,6 +57,25 @@ public abstract class WorkOrderRows {
 			var command = new SqlCommand(sql, connection);
 			command.Parameters.AddWithValue("@id", id);
 			return command.ExecuteScalar();
+		}
+	}
+
+	// The response to a GET, or to a POST of the form fields, from the signed-in user, redirects not followed.
+	protected string Send(string path, out string location, params string[] form) {
+		var request = (HttpWebRequest)WebRequest.Create(hosting.Url + path);
+		request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(@"OFFICE\" + name + ":any"));
+		request.AllowAutoRedirect = false;
+		if (form.Length > 0) {
+			byte[] body = Encoding.UTF8.GetBytes(string.Join("&", Enumerable.Range(0, form.Length / 2).Select(i => form[2 * i] + "=" + Uri.EscapeDataString(form[2 * i + 1]))));
+			request.Method = "POST";
+			request.ContentType = "application/x-www-form-urlencoded";
+			using (var stream = request.GetRequestStream())
+				stream.Write(body, 0, body.Length);
+		}
+		using (var response = (HttpWebResponse)request.GetResponse())
+		using (var reader = new StreamReader(response.GetResponseStream())) {
+			location = response.Headers["Location"];
+			return reader.ReadToEnd();
 		}
 	}
 
@@ -96,7 +117,7 @@ public abstract class WorkOrderRows {
 [Collection("Application")]
 public class WorkOrderTests : WorkOrderRows {
 	public WorkOrderTests(ApplicationDatabase app)
-		: base(app.Database.ConnectionString) {
+		: base(app.Database) {
 		app.SignIn(@"OFFICE\" + name);
 	}
 
@@ -119,12 +140,12 @@ public class WorkOrderTests : WorkOrderRows {
 		return (WorkOrder)result.Model;
 	}
 
-	// The work order's page, and the Actualize post of it with the resources checked and the inputs given.
-	ActionResult Actualize(Guid workOrder, WorkOrderController controller, params string[] checkedInputs) {
+	// The fields that the work order's page posts to Actualize, with the resources checked and the inputs given.
+	static string[] ActualizeForm(Guid workOrder, params string[] checkedInputs) {
 		var fields = new List<string> { "WorkOrderID", workOrder.ToString(), "OriginalValuesModel", SerializationUtils.Serialize(ViewModel(workOrder).Resources) };
 		for (int i = 0; i < checkedInputs.Length; i += 2)
 			fields.AddRange(new[] { "CheckBox_" + checkedInputs[i], "true", "CheckBox_" + checkedInputs[i], "false", "Input_" + checkedInputs[i], checkedInputs[i + 1] });
-		return controller.Actualize(Form(fields.ToArray()));
+		return fields.ToArray();
 	}
 
 	[Fact]
@@ -211,8 +232,9 @@ public class WorkOrderTests : WorkOrderRows {
 	public void ActualizingRecordsEachActualWithItsCostBetweenTheCostCenters() {
 		Guid id = AddWorkOrder("WO-10", Open, true);
 		Guid[] demands = AddItemAndLabor(id);
-		var result = (RedirectToRouteResult)Actualize(id, NewController<WorkOrderController>(), demands[0].ToString(), "4", demands[1].ToString(), "1:30");
-		Assert.Equal(new object[] { "View", id, "Resources actualized: 2" }, new object[] { result.RouteValues["action"], result.RouteValues["workorderId"], result.RouteValues["resultMessage"] });
+		string location;
+		Send("WorkOrder/Actualize", out location, ActualizeForm(id, demands[0].ToString(), "4", demands[1].ToString(), "1:30"));
+		Assert.Equal("/WorkOrder/View?workorderId=" + id + "&resultMessage=Resources%20actualized%3A%202", location);
 		Assert.Equal(4, Scalar("SELECT [Quantity] FROM [dbo].[ActualItem] WHERE [DemandItemID] = (SELECT [Id] FROM [dbo].[DemandItem] WHERE [DemandID] = @id)", demands[0]));
 		Assert.Equal(new DateTime(1900, 1, 1, 1, 30, 0), Scalar("SELECT [Quantity] FROM [dbo].[ActualLaborInside] WHERE [DemandLaborInsideID] = (SELECT [Id] FROM [dbo].[DemandLaborInside] WHERE [DemandID] = @id)", demands[1]));
 		Assert.Equal(10m, Scalar("SELECT [Cost] FROM [dbo].[AccountingTransaction] WHERE [FromCostCenterID] = @id", store));
@@ -228,7 +250,7 @@ public class WorkOrderTests : WorkOrderRows {
 		Guid id = AddWorkOrder("WO-11", Open, true);
 		Guid[] demands = AddItemAndLabor(id);
 		var controller = NewController<WorkOrderController>();
-		var result = (ViewResult)Actualize(id, controller, demands[0].ToString(), "5", demands[1].ToString(), "soon");
+		var result = (ViewResult)controller.Actualize(Form(ActualizeForm(id, demands[0].ToString(), "5", demands[1].ToString(), "soon")));
 		Assert.Equal("View", result.ViewName);
 		Assert.Equal(2, ((WorkOrder)result.Model).Resources.Count);
 		Assert.Equal(new[] { "Input_" + demands[0], "Input_" + demands[1] }, controller.ModelState.Where(s => s.Value.Errors.Count > 0).Select(s => s.Key).OrderBy(k => k != "Input_" + demands[0]));
@@ -252,30 +274,8 @@ public class WorkOrderTests : WorkOrderRows {
 
 // The work order pages and posts of the site started as the README says.
 public class WorkOrderPageTests : WorkOrderRows, IClassFixture<Hosting> {
-	readonly Hosting hosting;
-
 	public WorkOrderPageTests(Hosting hosting)
-		: base(hosting.ConnectionString) {
-		this.hosting = hosting;
-	}
-
-	// The response to a GET, or to a POST of the form fields, from the signed-in user, redirects not followed.
-	string Send(string path, out string location, params string[] form) {
-		var request = (HttpWebRequest)WebRequest.Create(hosting.Url + path);
-		request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(@"OFFICE\" + name + ":any"));
-		request.AllowAutoRedirect = false;
-		if (form.Length > 0) {
-			byte[] body = Encoding.UTF8.GetBytes(string.Join("&", Enumerable.Range(0, form.Length / 2).Select(i => form[2 * i] + "=" + Uri.EscapeDataString(form[2 * i + 1]))));
-			request.Method = "POST";
-			request.ContentType = "application/x-www-form-urlencoded";
-			using (var stream = request.GetRequestStream())
-				stream.Write(body, 0, body.Length);
-		}
-		using (var response = (HttpWebResponse)request.GetResponse())
-		using (var reader = new StreamReader(response.GetResponseStream())) {
-			location = response.Headers["Location"];
-			return reader.ReadToEnd();
-		}
+		: base(hosting) {
 	}
 
 	[Fact]
@@ -295,10 +295,5 @@ public class WorkOrderPageTests : WorkOrderRows, IClassFixture<Hosting> {
 		Send(close.Replace("&amp;", "&"), out location, "WorkOrderID", id.ToString(), "OriginalValuesModel", opened, "CloseCodeID", closeCode.ToString(), "Comment", "<b>done</b>");
 		Assert.Equal("/WorkOrder/Index", location);
 		Assert.Equal(closeCode, Scalar("SELECT [CloseCodeID] FROM [dbo].[WorkOrder] WHERE [Id] = @id", id));
-
-		Guid open = AddWorkOrder("WO-21", Open, true), filters = AddItemAndLabor(open)[0];
-		Send("WorkOrder/Actualize", out location, "WorkOrderID", open.ToString(), "CheckBox_" + filters, "true", "CheckBox_" + filters, "false", "Input_" + filters, "3");
-		Assert.Equal("/WorkOrder/View?workorderId=" + open + "&resultMessage=Resources%20actualized%3A%201", location);
-		Assert.Equal(7.5m, Scalar("SELECT [ActualCost] FROM [dbo].[Demand] WHERE [Id] = @id", filters));
 	}
 }
