@@ -22,13 +22,11 @@ using Xunit;
 public abstract class WorkOrderRows {
 	protected static readonly Guid Open = new Guid("EAF985D5-5331-4154-AC71-B7C8A6F9019A"), Closed = new Guid("8C4B26B4-36D9-42F6-B180-333A9EFF4B0F");
 	protected readonly Hosting hosting;
-	readonly string connectionString;
 	protected readonly Guid contact = Guid.NewGuid(), model = Guid.NewGuid(), category = Guid.NewGuid(), expense = Guid.NewGuid(), store = Guid.NewGuid(), shop = Guid.NewGuid();
 	protected readonly string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
 	protected WorkOrderRows(Hosting hosting) {
 		this.hosting = hosting;
-		connectionString = hosting.ConnectionString;
 		Guid user = Guid.NewGuid(), principal = Guid.NewGuid(), role = Guid.NewGuid();
 		Insert("User", new { Id = user, UserName = name, ScopeName = "Office" });
 		Insert("Contact", new { Id = contact, Code = name, UserID = user });
@@ -41,7 +39,7 @@ public abstract class WorkOrderRows {
 
 	protected void Insert(string table, object row) {
 		var columns = row.GetType().GetProperties();
-		using (var connection = new SqlConnection(connectionString)) {
+		using (var connection = new SqlConnection(hosting.ConnectionString)) {
 			connection.Open();
 			var command = new SqlCommand(string.Format("INSERT INTO [dbo].[{0}] ({1}) VALUES ({2})", table,
 				string.Join(", ", columns.Select(c => "[" + c.Name + "]")), string.Join(", ", columns.Select(c => "@" + c.Name))), connection);
@@ -52,7 +50,7 @@ public abstract class WorkOrderRows {
 	}
 
 	protected object Scalar(string sql, object id) {
-		using (var connection = new SqlConnection(connectionString)) {
+		using (var connection = new SqlConnection(hosting.ConnectionString)) {
 			connection.Open();
 			var command = new SqlCommand(sql, connection);
 			command.Parameters.AddWithValue("@id", id);

@@ -25,7 +25,7 @@ namespace Dalsavik.MainBossRemote {
 		protected void Application_PostAcquireRequestState(object sender, EventArgs e) {
 			// Only pages and MVC requests have a session; the error page needs no application object,
 			// so that a refused setup can still be shown.
-			if (Context.Session == null || Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Error/", StringComparison.OrdinalIgnoreCase))
+			if (Context.Session == null || IsErrorPage)
 				return;
 			var application = (MainBossRemoteApplication)Session[ApplicationInstanceKey];
 			if (application == null) {
@@ -47,9 +47,13 @@ namespace Dalsavik.MainBossRemote {
 			}
 		}
 
+		private bool IsErrorPage {
+			get { return Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Error/", StringComparison.OrdinalIgnoreCase); }
+		}
+
 		protected void Application_Error(object sender, EventArgs e) {
 			// Without a session, or when the error page itself fails, ASP.NET reports the error.
-			if (Context.Session == null || Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Error/", StringComparison.OrdinalIgnoreCase))
+			if (Context.Session == null || IsErrorPage)
 				return;
 			Exception exception = Server.GetLastError();
 			Session["Exception"] = exception is HttpUnhandledException ? exception.InnerException : exception;
