@@ -231,16 +231,15 @@ public class views_workorder_view_aspx : global::System.Web.Mvc.ViewPage<WorkOrd
         @__w.Write(System.Web.HttpUtility.HtmlEncode(item.ActualQuantity));
         @__w.Write("</td>\r\n\t\t\t<td class=\"IntegralValue\">");
         @__w.Write(System.Web.HttpUtility.HtmlEncode(item.RemainingToActualize));
-        @__w.Write("</td>\r\n<!--\t    ");
+        @__w.Write("</td>\r\n\t    ");
         
             // On mobile this closes the info row and opens a Subject row, putting the description
-            // on its own line. Elsewhere the row markup falls inside the HTML comment and the
-            // description stays in the same row.
+            // on its own line. Elsewhere the description stays in the same row.
             if (Request.Browser.IsMobileDevice)
             {
         @__w.Write("\r\n\t\t</tr>\r\n\t\t<tr class=\"Subject\">\r\n\t\t\t<td>&nbsp;</td>\r\n\t\t");
          } 
-        @__w.Write("\r\n-->\r\n\t\t\t");
+        @__w.Write("\r\n\t\t\t");
         @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.XAFExtensions.ValueOnly(this.Html, global::Dalsavik.Libraries.TypeInfo.StringTypeInfo.Universe, item.Description.Description, item.Description.HiddenDescription)));
         @__w.Write("&nbsp;");
         @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.Web.Mvc.Html.XAFExtensions.ValueOnly(this.Html, global::Dalsavik.Libraries.TypeInfo.StringTypeInfo.Universe, item.Description.Location, item.Description.HiddenLocation)));

@@ -208,7 +208,7 @@ namespace ASP
 
             #line default
 
-            @__w.Write("\r\n\t\t\t\r\n<!--\t    ");
+            @__w.Write("\r\n\t\t\t\r\n\t    ");
 
             #line 41 "..\..\Views\WorkOrder\Index.aspx"
              if (Request.Browser.IsMobileDevice) {
@@ -222,7 +222,7 @@ namespace ASP
 
             #line default
 
-            @__w.Write("\r\n\t-->\r\n\t\t\t<td class=\"Subject\" colspan=\"2\">");
+            @__w.Write("\r\n\t\t\t<td class=\"Subject\" colspan=\"2\">");
 
             #line 46 "..\..\Views\WorkOrder\Index.aspx"
             // The subject is free text, so it is HTML-encoded. A null subject writes nothing.
