@@ -243,6 +243,17 @@ public class WorkOrderTests : WorkOrderRows {
 		Assert.Equal(new object[] { "0", false, "01:30:00", "01:30:00", true }, new object[] { resources[0].RemainingToActualize, resources[0].CanBeActualized, resources[1].ActualQuantity, resources[1].RemainingToActualize, resources[1].CanBeActualized });
 	}
 
+	// The transactions that actualizing records: in the DataContext's mapping, each of their cost centers is
+	// the reverse end of its own set on CostCenter.
+	[Fact]
+	public void EachCostCenterOfATransactionPairsWithItsOwnSetOnTheCostCenter() {
+		using (var db = new WOResourceDataContext(hosting.ConnectionString)) {
+			var transaction = db.Mapping.GetMetaType(typeof(WOResourceEntities.AccountingTransaction));
+			Assert.Equal(new[] { "AccountingTransactionFromCostCenter", "AccountingTransactionToCostCenter" },
+				new[] { "FromCostCenter", "ToCostCenter" }.Select(m => transaction.Associations.Single(a => a.ThisMember.Name == m).OtherMember?.Name));
+		}
+	}
+
 	[Fact]
 	public void AQuantityThatDoesNotParseOrIsTooLargeIsARuleViolationAndNothingIsRecorded() {
 		Guid id = AddWorkOrder("WO-11", Open, true);

@@ -1749,10 +1749,12 @@ namespace RequestEntities
 					if ((previousValue != null))
 					{
 						this._BaseLocation.Entity = null;
+						previousValue.DerivedRelativeLocation = null;
 					}
 					this._BaseLocation.Entity = value;
 					if ((value != null))
 					{
+						value.DerivedRelativeLocation = this;
 						this._LocationID = value.Id;
 					}
 					else

@@ -265,10 +265,12 @@ namespace UnitEntities {
 					if ((previousValue != null))
 					{
 						this._BaseLocation.Entity = null;
+						previousValue.DerivedRelativeLocation = null;
 					}
 					this._BaseLocation.Entity = value;
 					if ((value != null))
 					{
+						value.DerivedRelativeLocation = this;
 						this._LocationID = value.Id;
 					}
 					else

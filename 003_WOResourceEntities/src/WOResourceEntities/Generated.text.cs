@@ -206,7 +206,7 @@ namespace WOResourceEntities
 		/// Assign replaces the contents, which fires detach for rows dropped and attach for rows
 		/// added.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ActualLaborInside_ActualLaborInside", Storage="_ActualLaborInsideCorrection", ThisKey="Id", OtherKey="CorrectionID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Correction_ActualLaborInside", Storage="_ActualLaborInsideCorrection", ThisKey="Id", OtherKey="CorrectionID")]
 		public EntitySet<ActualLaborInside> ActualLaborInsideCorrection
 		{
 			get

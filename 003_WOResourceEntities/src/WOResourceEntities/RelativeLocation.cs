@@ -282,15 +282,17 @@ namespace WOResourceEntities
 							|| (this._BaseLocation.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
-					// No collection on Location is maintained for this association; only the key
-					// follows the reference.
+					// The old and the new location's DerivedRelativeLocation follow the reference, as
+					// the key does.
 					if ((previousValue != null))
 					{
 						this._BaseLocation.Entity = null;
+						previousValue.DerivedRelativeLocation = null;
 					}
 					this._BaseLocation.Entity = value;
 					if ((value != null))
 					{
+						value.DerivedRelativeLocation = this;
 						this._LocationID = value.Id;
 					}
 					else

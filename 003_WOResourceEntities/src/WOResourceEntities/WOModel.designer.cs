@@ -68,7 +68,7 @@ namespace WOResourceEntities
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CostCenter_AccountingTransaction", Storage="_AccountingTransactionFromCostCenter", ThisKey="Id", OtherKey="FromCostCenterID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FromCostCenter_AccountingTransaction", Storage="_AccountingTransactionFromCostCenter", ThisKey="Id", OtherKey="FromCostCenterID")]
 		public EntitySet<AccountingTransaction> AccountingTransactionFromCostCenter
 		{
 			get
@@ -81,7 +81,7 @@ namespace WOResourceEntities
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CostCenter_AccountingTransaction", Storage="_AccountingTransactionToCostCenter", ThisKey="Id", OtherKey="ToCostCenterID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ToCostCenter_AccountingTransaction", Storage="_AccountingTransactionToCostCenter", ThisKey="Id", OtherKey="ToCostCenterID")]
 		public EntitySet<AccountingTransaction> AccountingTransactionToCostCenter
 		{
 			get

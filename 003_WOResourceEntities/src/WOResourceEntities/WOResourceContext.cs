@@ -165,7 +165,7 @@ namespace WOResourceEntities {
 		/// <summary>
 		/// Self-reference: the set holds every ActualItem whose CorrectionID equals this item's Id.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ActualItem_ActualItem", Storage="_ActualItemCorrection", ThisKey="Id", OtherKey="CorrectionID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Correction_ActualItem", Storage="_ActualItemCorrection", ThisKey="Id", OtherKey="CorrectionID")]
 		public EntitySet<ActualItem> ActualItemCorrection {
 			get {
 				return this._ActualItemCorrection;

@@ -192,7 +192,7 @@ namespace WOResourceEntities
 		/// <summary>
 		/// This is a self-association: it holds the rows whose CorrectionID equals this row's Id.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ActualMiscellaneousWorkOrderCost_ActualMiscellaneousWorkOrderCost", Storage="_ActualMiscellaneousWorkOrderCostCorrection", ThisKey="Id", OtherKey="CorrectionID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Correction_ActualMiscellaneousWorkOrderCost", Storage="_ActualMiscellaneousWorkOrderCostCorrection", ThisKey="Id", OtherKey="CorrectionID")]
 		public EntitySet<ActualMiscellaneousWorkOrderCost> ActualMiscellaneousWorkOrderCostCorrection
 		{
 			get

@@ -241,7 +241,7 @@ namespace WOResourceEntities
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ActualOtherWorkInside_ActualOtherWorkInside", Storage="_ActualOtherWorkInsideCorrection", ThisKey="Id", OtherKey="CorrectionID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Correction_ActualOtherWorkInside", Storage="_ActualOtherWorkInsideCorrection", ThisKey="Id", OtherKey="CorrectionID")]
 		public EntitySet<ActualOtherWorkInside> ActualOtherWorkInsideCorrection
 		{
 			get

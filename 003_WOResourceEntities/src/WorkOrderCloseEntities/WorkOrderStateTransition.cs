@@ -812,7 +812,7 @@ namespace WorkOrderCloseEntities
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="WorkOrderState_WorkOrderStateTransition", Storage="_WorkOrderStateTransitionFromState", ThisKey="Id", OtherKey="FromStateID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FromState_WorkOrderStateTransition", Storage="_WorkOrderStateTransitionFromState", ThisKey="Id", OtherKey="FromStateID")]
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=20, EmitDefaultValue=false)]
 		public EntitySet<WorkOrderStateTransition> WorkOrderStateTransitionFromState
 		{
@@ -836,7 +836,7 @@ namespace WorkOrderCloseEntities
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="WorkOrderState_WorkOrderStateTransition", Storage="_WorkOrderStateTransitionToState", ThisKey="Id", OtherKey="ToStateID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ToState_WorkOrderStateTransition", Storage="_WorkOrderStateTransitionToState", ThisKey="Id", OtherKey="ToStateID")]
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=21, EmitDefaultValue=false)]
 		public EntitySet<WorkOrderStateTransition> WorkOrderStateTransitionToState
 		{

@@ -673,10 +673,12 @@ namespace WorkOrderEntities
 					if ((previousValue != null))
 					{
 						this._BaseLocation.Entity = null;
+						previousValue.DerivedRelativeLocation = null;
 					}
 					this._BaseLocation.Entity = value;
 					if ((value != null))
 					{
+						value.DerivedRelativeLocation = this;
 						this._LocationID = value.Id;
 					}
 					else

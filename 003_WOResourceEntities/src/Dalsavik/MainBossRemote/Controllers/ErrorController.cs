@@ -8,6 +8,7 @@ namespace Dalsavik.MainBossRemote.Controllers {
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult UnHandledException() {
 			Exception exception = (Exception)Session["Exception"];
+			Session.Remove("Exception");
 			// Redirect to homepage if Session doesn't contain either a Exception instance
 			if (exception == null) {
 				return RedirectToAction("Index", "Home");
