@@ -39,7 +39,7 @@ for class in $(monodis --typedef bin/Debug/net48/MainBossRemote.dll | sed -n 's/
 	if [ "$class" = global_asax ]; then
 		path=/global.asax result=8
 	else
-		path=$(awk -v c="class $class " 'index($0, c) { f = 1 } f && sub(/.*AppRelativeVirtualPath = "~/, "") { sub(/".*/, ""); print; exit }' 001_ASP/src/*.cs) result=3
+		path=$(awk -v c="class $class " 'index($0, c) { f = 1 } f && sub(/.*AppRelativeVirtualPath = "~/, "") { sub(/".*/, ""); print; exit }' src/ASP/*.cs) result=3
 	fi
 	mkdir -p "$site$(dirname "$path")" && touch "$site$path"
 	cat >"$site/bin/$class.compiled" <<-EOF
