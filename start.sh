@@ -13,7 +13,7 @@ database_server=$(setting DatabaseServer)
 HTTP_PORT=${HTTP_PORT:-$(setting HttpPort)}
 FASTCGI_PORT=${FASTCGI_PORT:-$(setting FastCgiPort)}
 TDS_PORT=${TDS_PORT:-${database_server##*,}}
-schema=003_WOResourceEntities/src/Dalsavik/MainBossRemote/Models/MainBoss.sql
+schema=src/Dalsavik/MainBossRemote/Models/MainBoss.sql
 
 mkdir -p "$out/scripts" "$out/run"
 for project in MainBossRemote.csproj stubs/SignIn/SignIn.csproj stubs/SqlServer/SqlServer.csproj; do

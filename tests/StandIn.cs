@@ -18,7 +18,7 @@ public sealed class StandIn : IDisposable {
 			Environment.SetEnvironmentVariable("NTLM_USER_FILE", Path.Combine(Root, "stubs", "ntlm-user"));
 		string configuration = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.Name;
 		string exe = Path.Combine(Root, "stubs", "SqlServer", "bin", configuration, "net48", "SqlServer.exe");
-		string schema = Path.Combine(Root, "003_WOResourceEntities", "src", "Dalsavik", "MainBossRemote", "Models", "MainBoss.sql");
+		string schema = Path.Combine(Root, "src", "Dalsavik", "MainBossRemote", "Models", "MainBoss.sql");
 		server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" 0 \"{1}\" \"{2}\"", exe, file, schema)) { UseShellExecute = false, RedirectStandardOutput = true });
 		string line = server.StandardOutput.ReadLine();
 		if (line == null)
