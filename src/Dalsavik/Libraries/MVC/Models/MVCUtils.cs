@@ -104,7 +104,7 @@ namespace Dalsavik.Libraries.MVC.Models {
             if (t is IdTypeInfo || t is LinkedTypeInfo)
                 return new GuidTypeEditTextHandler(t);
             // Since MVC has no way of specifying a culture, for now use CurrentCulture and worry about the invariance vs application-specific-ness later
-            return ((TypeTextConversionProvider)t).GetTypeEditTextHandler(System.Globalization.CultureInfo.CurrentCulture);
+            return t.GetTypeEditTextHandler(System.Globalization.CultureInfo.CurrentCulture);
         }
         public object TrimObject(TypeInfo t, object toTrim) {
             if (t is StringTypeInfo && toTrim is string) {
@@ -151,8 +151,6 @@ namespace Dalsavik.Libraries.MVC.Models {
         public TypeInfo GetTypeInfo() {
             return pTypeInfo;
         }
-
-        // Methods
         public string Format(object val) {
             return ((Guid)val).ToString("D");
         }
