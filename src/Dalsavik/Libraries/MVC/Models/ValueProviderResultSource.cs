@@ -7,14 +7,14 @@ using Dalsavik.Libraries.TypeInfo;
 namespace Dalsavik.Libraries.MVC.Models {
     using TypeInfo = Dalsavik.Libraries.TypeInfo.TypeInfo;
     public class ValueProviderResultSource : Dalsavik.Libraries.DataFlow.Source, Dalsavik.Libraries.DataFlow.Handler {
-        public ValueProviderResultSource(TypeInfo pType, ValueProviderResult vpr) {
-            this.ValueProvider = vpr;
-            this.TypeInfo = pType;
+        public ValueProviderResultSource(TypeInfo type, ValueProviderResult result) {
+            this.Result = result;
+            this.TypeInfo = type;
         }
         public object GetValue() {
-            return this.TypeInfo.ClosestValueTo(ValueProvider.RawValue);
+            return this.TypeInfo.ClosestValueTo(Result.RawValue);
         }
-        private readonly ValueProviderResult ValueProvider;
+        private readonly ValueProviderResult Result;
         public TypeInfo TypeInfo { get; private set; }
     }
 }
