@@ -20,11 +20,11 @@ namespace UnitEntities {
         /// </summary>
         private System.Guid _Id;	// CRemote.Id
         private string _Code;	// CRemote.Code
-        private string _Desc;	// CRemote.Comment
+        private string _Desc;	// CRemote.Desc
         private string _Comment;	// CRemote.Comment
         private System.Guid _UnitLocationID;	// CSQL
-        private System.Guid _SpecificationFormID;	// Modify: CSQL
-        private string _ReportText;	// Create: CSQL
+        private System.Guid _SpecificationFormID;	// CSQL
+        private string _ReportText;	// CSQL
 
         private System.Data.Linq.EntityRef<Location> _UnitLocation;
         private System.Data.Linq.EntityRef<SpecificationForm> _SpecificationForm;
