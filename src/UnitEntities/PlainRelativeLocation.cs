@@ -66,9 +66,9 @@ namespace UnitEntities {
         }
 
         /// <remarks>
-        /// Setting BaseRelativeLocation or RelativeLocationID when the other is non-null is an error.
+        /// Setting RelativeLocationID once BaseRelativeLocation is loaded or assigned is an error.
         ///
-        /// Do not setting RelativeLocationID to null if BaseRelativeLocation is non-null
+        /// Setting BaseRelativeLocation to a non-null value
         /// will automatically set RelativeLocationID to BaseRelativeLocation.Id
         /// </remarks>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="BaseRelativeLocation_PlainRelativeLocation", Storage="_BaseRelativeLocation", ThisKey="RelativeLocationID", OtherKey="Id", IsForeignKey=true)]

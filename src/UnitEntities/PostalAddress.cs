@@ -196,9 +196,9 @@ namespace UnitEntities {
         /// Represent the Location (in different contexts) to which this PostalAddress entry pertains (e.g. Site, Vendor, Employee, etc.).
         /// </summary>
         /// <remarks>
-        /// Setting BaseLocation or LocationID when the other is non-null is an error.
+        /// Setting LocationID once BaseLocation is loaded or assigned is an error.
         ///
-        /// Do not setting LocationID to null if BaseLocation is non-null
+        /// Setting BaseLocation to a non-null value
         /// will automatically set LocationID to BaseLocation.Id
         /// </remarks>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="BaseLocation_PostalAddress", Storage="_BaseLocation", ThisKey="LocationID", OtherKey="Id", IsForeignKey=true)]

@@ -155,9 +155,9 @@ namespace UnitEntities {
         /// Refers to the location with kind=Unit to which this Specification is related
         /// </summary>
         /// <remarks>
-        /// Setting UnitLocation or UnitLocationID when the other is non-null is an error.
+        /// Setting UnitLocationID once UnitLocation is loaded or assigned is an error.
         ///
-        /// Do not setting UnitLocationID to null if UnitLocation is non-null
+        /// Setting UnitLocation to a non-null value
         /// will automatically set UnitLocationID to UnitLocation.Id
         /// </remarks>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="UnitLocation_Specification", Storage="_UnitLocation", ThisKey="UnitLocationID", OtherKey="Id", IsForeignKey=true)]
