@@ -20,11 +20,11 @@ namespace UnitEntities {
         /// </summary>
         private System.Guid _Id;	// CRemote.Id
         private string _Code;	// CRemote.Code
-        private string _Desc;	// CRemote.Comment
+        private string _Desc;	// CRemote.Desc
         private string _Comment;	// CRemote.Comment
         private System.Guid _UnitLocationID;	// CSQL
-        private System.Guid _SpecificationFormID;	// Modify: CSQL
-        private string _ReportText;	// Create: CSQL
+        private System.Guid _SpecificationFormID;	// CSQL
+        private string _ReportText;	// CSQL
 
         private System.Data.Linq.EntityRef<Location> _UnitLocation;
         private System.Data.Linq.EntityRef<SpecificationForm> _SpecificationForm;
@@ -155,9 +155,9 @@ namespace UnitEntities {
         /// Refers to the location with kind=Unit to which this Specification is related
         /// </summary>
         /// <remarks>
-        /// Setting UnitLocation or UnitLocationID when the other is non-null is an error.
+        /// Setting UnitLocationID once UnitLocation is loaded or assigned is an error.
         ///
-        /// Do not setting UnitLocationID to null if UnitLocation is non-null
+        /// Setting UnitLocation to a non-null value
         /// will automatically set UnitLocationID to UnitLocation.Id
         /// </remarks>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="UnitLocation_Specification", Storage="_UnitLocation", ThisKey="UnitLocationID", OtherKey="Id", IsForeignKey=true)]
