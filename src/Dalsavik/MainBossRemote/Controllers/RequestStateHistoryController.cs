@@ -72,8 +72,7 @@ namespace Dalsavik.MainBossRemote.Controllers {
 		[AcceptVerbs(HttpVerbs.Post)]
 		[MainBossAuthorization]
 		public ActionResult AddComment(FormCollectionWithType collection) {
-			Guid requestId = default(Guid);
-			requestId = new Guid(collection["RequestID"]);
+			Guid requestId = new Guid(collection["RequestID"]);
 			RequestStateHistoryRepository repository = NewRepository<RequestStateHistoryRepository>();
 			DBConcurrencyExceptionView = delegate { return ToRequestView(requestId); };
 
