@@ -478,9 +478,9 @@ namespace Dalsavik.MainBossRemote {
 		/// <param name="key">Untranslated message</param>
 		/// <param name="formatParameters">Arguments to Format method, see <see cref="Strings.Format(string, object[])"/></param>
 		/// <returns>Translated message or the key receptively</returns>
-		public static string Text([Context("Dalsavik.MainBossRemote")] string key, params object[] o) {
+		public static string Text([Context("Dalsavik.MainBossRemote")] string key, params object[] formatParameters) {
 			// A null or empty formatted result becomes String.Empty, so this never returns null.
-			string result = Strings.Format(KB.K(key), o);
+			string result = Strings.Format(KB.K(key), formatParameters);
 			if (String.IsNullOrEmpty(result)) {
 				return String.Empty;
 			}
