@@ -120,63 +120,63 @@ namespace Dalsavik.MainBossRemote.Models {
 				object quantity, actual;
 				bool remains;
 				if (demand.DerivedDemandItem != null) {
-					DemandItem i = demand.DerivedDemandItem;
-					ActualItemLocation l = i.ItemLocation.DerivedActualItemLocation;
-					int done = i.ActualItemDemandItem.Sum(a => a.Quantity), left = Math.Max(0, i.Quantity - done);
+					DemandItem derived = demand.DerivedDemandItem;
+					ActualItemLocation location = derived.ItemLocation.DerivedActualItemLocation;
+					int done = derived.ActualItemDemandItem.Sum(a => a.Quantity), left = Math.Max(0, derived.Quantity - done);
 					d = new Demanded {
 						Remaining = left,
-						FromCostCenterID = l.CostCenterID,
-						Cost = q => (l.UnitCost ?? 0) * (int)q,
-						Record = (q, transaction, id) => DataContext.ActualItem.InsertOnSubmit(new ActualItem { Id = id, AccountingTransactionID = transaction, DemandItemID = i.Id, Quantity = (int)q, CorrectionID = id })
+						FromCostCenterID = location.CostCenterID,
+						Cost = q => (location.UnitCost ?? 0) * (int)q,
+						Record = (q, transaction, id) => DataContext.ActualItem.InsertOnSubmit(new ActualItem { Id = id, AccountingTransactionID = transaction, DemandItemID = derived.Id, Quantity = (int)q, CorrectionID = id })
 					};
-					d.Resource = NewResource(i.ItemLocation.Item.Code, i.ItemLocation.Item.Hidden, i.ItemLocation.Location.Code, i.ItemLocation.Hidden);
+					d.Resource = NewResource(derived.ItemLocation.Item.Code, derived.ItemLocation.Item.Hidden, derived.ItemLocation.Location.Code, derived.ItemLocation.Hidden);
 					type = new IntegralTypeInfo(false, 0, left);
-					quantity = i.Quantity;
+					quantity = derived.Quantity;
 					actual = done;
 					remains = left > 0;
 				}
 				else if (demand.DerivedDemandLaborInside != null) {
-					DemandLaborInside i = demand.DerivedDemandLaborInside;
-					TimeSpan done = new TimeSpan(i.ActualLaborInsideDemandLaborInside.Sum(a => (a.Quantity - IntervalZero).Ticks)), demanded = i.Quantity - IntervalZero;
+					DemandLaborInside derived = demand.DerivedDemandLaborInside;
+					TimeSpan done = new TimeSpan(derived.ActualLaborInsideDemandLaborInside.Sum(a => (a.Quantity - IntervalZero).Ticks)), demanded = derived.Quantity - IntervalZero;
 					TimeSpan left = demanded > done ? demanded - done : TimeSpan.Zero;
 					d = new Demanded {
 						Remaining = left,
-						FromCostCenterID = i.LaborInside.CostCenterID,
-						Cost = q => (i.LaborInside.Cost ?? 0) * (decimal)((TimeSpan)q).TotalHours,
-						Record = (q, transaction, id) => DataContext.ActualLaborInside.InsertOnSubmit(new ActualLaborInside { Id = id, AccountingTransactionID = transaction, DemandLaborInsideID = i.Id, Quantity = IntervalZero + (TimeSpan)q, CorrectionID = id })
+						FromCostCenterID = derived.LaborInside.CostCenterID,
+						Cost = q => (derived.LaborInside.Cost ?? 0) * (decimal)((TimeSpan)q).TotalHours,
+						Record = (q, transaction, id) => DataContext.ActualLaborInside.InsertOnSubmit(new ActualLaborInside { Id = id, AccountingTransactionID = transaction, DemandLaborInsideID = derived.Id, Quantity = IntervalZero + (TimeSpan)q, CorrectionID = id })
 					};
-					d.Resource = NewResource(i.LaborInside.Code, i.LaborInside.Hidden, null, null);
+					d.Resource = NewResource(derived.LaborInside.Code, derived.LaborInside.Hidden, null, null);
 					type = new IntervalTypeInfo(false, TimeSpan.Zero, left);
 					quantity = demanded;
 					actual = done;
 					remains = left > TimeSpan.Zero;
 				}
 				else if (demand.DerivedDemandOtherWorkInside != null) {
-					DemandOtherWorkInside i = demand.DerivedDemandOtherWorkInside;
-					int done = i.ActualOtherWorkInsideDemandOtherWorkInside.Sum(a => a.Quantity), left = Math.Max(0, i.Quantity - done);
+					DemandOtherWorkInside derived = demand.DerivedDemandOtherWorkInside;
+					int done = derived.ActualOtherWorkInsideDemandOtherWorkInside.Sum(a => a.Quantity), left = Math.Max(0, derived.Quantity - done);
 					d = new Demanded {
 						Remaining = left,
-						FromCostCenterID = i.OtherWorkInside.CostCenterID,
-						Cost = q => (i.OtherWorkInside.Cost ?? 0) * (int)q,
-						Record = (q, transaction, id) => DataContext.ActualOtherWorkInside.InsertOnSubmit(new ActualOtherWorkInside { Id = id, AccountingTransactionID = transaction, DemandOtherWorkInsideID = i.Id, Quantity = (int)q, CorrectionID = id })
+						FromCostCenterID = derived.OtherWorkInside.CostCenterID,
+						Cost = q => (derived.OtherWorkInside.Cost ?? 0) * (int)q,
+						Record = (q, transaction, id) => DataContext.ActualOtherWorkInside.InsertOnSubmit(new ActualOtherWorkInside { Id = id, AccountingTransactionID = transaction, DemandOtherWorkInsideID = derived.Id, Quantity = (int)q, CorrectionID = id })
 					};
-					d.Resource = NewResource(i.OtherWorkInside.Code, i.OtherWorkInside.Hidden, null, null);
+					d.Resource = NewResource(derived.OtherWorkInside.Code, derived.OtherWorkInside.Hidden, null, null);
 					type = new IntegralTypeInfo(false, 0, left);
-					quantity = i.Quantity;
+					quantity = derived.Quantity;
 					actual = done;
 					remains = left > 0;
 				}
 				else if (demand.DerivedDemandMiscellaneousWorkOrderCost != null) {
 					// A cost alone: what is demanded is the estimate, what is actual the cost so far.
-					DemandMiscellaneousWorkOrderCost i = demand.DerivedDemandMiscellaneousWorkOrderCost;
+					DemandMiscellaneousWorkOrderCost derived = demand.DerivedDemandMiscellaneousWorkOrderCost;
 					decimal demanded = demand.CostEstimate ?? 0, left = Math.Max(0, demanded - demand.ActualCost);
 					d = new Demanded {
 						Remaining = left,
-						FromCostCenterID = i.MiscellaneousWorkOrderCost.CostCenterID,
+						FromCostCenterID = derived.MiscellaneousWorkOrderCost.CostCenterID,
 						Cost = q => (decimal)q,
-						Record = (q, transaction, id) => DataContext.ActualMiscellaneousWorkOrderCost.InsertOnSubmit(new ActualMiscellaneousWorkOrderCost { Id = id, AccountingTransactionID = transaction, DemandMiscellaneousWorkOrderCostID = i.Id, CorrectionID = id })
+						Record = (q, transaction, id) => DataContext.ActualMiscellaneousWorkOrderCost.InsertOnSubmit(new ActualMiscellaneousWorkOrderCost { Id = id, AccountingTransactionID = transaction, DemandMiscellaneousWorkOrderCostID = derived.Id, CorrectionID = id })
 					};
-					d.Resource = NewResource(i.MiscellaneousWorkOrderCost.Code, i.MiscellaneousWorkOrderCost.Hidden, null, null);
+					d.Resource = NewResource(derived.MiscellaneousWorkOrderCost.Code, derived.MiscellaneousWorkOrderCost.Hidden, null, null);
 					type = new CurrencyTypeInfo(false, 0, left);
 					quantity = demanded;
 					actual = demand.ActualCost;
