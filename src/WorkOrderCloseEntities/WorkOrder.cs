@@ -94,7 +94,7 @@ namespace WorkOrderCloseEntities
 		/// This flag is true only while the object is being serialized. See OnSerializing and
 		/// OnSerialized.
 		/// </summary>
-		private System.Boolean serializing;
+		private bool serializing;
 
 		private EntityRef<CloseCode> _CloseCode;
 		
