@@ -923,7 +923,7 @@ namespace WorkOrderCloseEntities
 		private void Initialize()
 		{
 			// Each set gets attach and detach callbacks, so adding or removing a transition also
-			// sets or clears that transition's FromState, keeping both sides in step.
+			// sets or clears that transition's FromState or ToState, keeping both sides in step.
 			this._WorkOrderStateTransitionFromState = new EntitySet<WorkOrderStateTransition>(new Action<WorkOrderStateTransition>(this.attach_WorkOrderStateTransitionFromState), new Action<WorkOrderStateTransition>(this.detach_WorkOrderStateTransitionFromState));
 			this._WorkOrderStateTransitionToState = new EntitySet<WorkOrderStateTransition>(new Action<WorkOrderStateTransition>(this.attach_WorkOrderStateTransitionToState), new Action<WorkOrderStateTransition>(this.detach_WorkOrderStateTransitionToState));
 			this._WorkOrderStateHistoryWorkOrderState = new EntitySet<WorkOrderStateHistory>(new Action<WorkOrderStateHistory>(this.attach_WorkOrderStateHistoryWorkOrderState), new Action<WorkOrderStateHistory>(this.detach_WorkOrderStateHistoryWorkOrderState));
