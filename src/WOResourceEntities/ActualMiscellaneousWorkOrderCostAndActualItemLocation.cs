@@ -10,13 +10,13 @@ namespace WOResourceEntities
 	using System.ComponentModel;
 	using System;
 
+	/// <summary>
+	/// Maps one row of dbo.ActualMiscellaneousWorkOrderCost. Each row links to an accounting
+	/// transaction, a demand and another row of the same table through CorrectionID.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ActualMiscellaneousWorkOrderCost")]
 	public partial class ActualMiscellaneousWorkOrderCost : INotifyPropertyChanging, INotifyPropertyChanged
 	{
-		/// <summary>
-		/// Maps one row of dbo.ActualMiscellaneousWorkOrderCost. Each row links to an accounting
-		/// transaction, a demand and another row of the same table through CorrectionID.
-		/// </summary>
 		private System.Guid _Id;
 		
 		private System.Guid _AccountingTransactionID;
@@ -362,13 +362,13 @@ namespace WOResourceEntities
 		}
 	}
 	
+	/// <summary>
+	/// Maps one row of dbo.ActualItemLocation: stock quantities and costs for one item location
+	/// under one cost center.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ActualItemLocation")]
 	public partial class ActualItemLocation : INotifyPropertyChanging, INotifyPropertyChanged
 	{
-		/// <summary>
-		/// Maps one row of dbo.ActualItemLocation: stock quantities and costs for one item location
-		/// under one cost center.
-		/// </summary>
 		private System.Guid _Id;
 		
 		private System.Guid _ItemLocationID;

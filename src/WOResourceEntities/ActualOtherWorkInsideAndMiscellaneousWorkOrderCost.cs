@@ -8,15 +8,18 @@ using System.ComponentModel;
 
 namespace WOResourceEntities
 {
+	/// <summary>
+	/// This class maps one row of dbo.ActualOtherWorkInside. Correction points to another row of
+	/// the same table, and ActualOtherWorkInsideCorrection holds the rows whose CorrectionID
+	/// equals this Id.
+	/// </summary>
 	[Table(Name="dbo.ActualOtherWorkInside")]
 	public partial class ActualOtherWorkInside : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>
 		/// Shared, reused for every PropertyChanging raise, with an empty property name, so
-		/// listeners learn only that some property is about to change. This class maps one row of
-		/// dbo.ActualOtherWorkInside. Correction points to another row of the same table, and
-		/// ActualOtherWorkInsideCorrection holds the rows whose CorrectionID equals this Id.
+		/// listeners learn only that some property is about to change.
 		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
@@ -409,15 +412,15 @@ namespace WOResourceEntities
 		}
 	}
 	
+	/// <summary>
+	/// This class maps one row of dbo.MiscellaneousWorkOrderCost, which belongs to one
+	/// CostCenter and is referenced by DemandMiscellaneousWorkOrderCost rows through their
+	/// MiscellaneousWorkOrderCostID.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.MiscellaneousWorkOrderCost")]
 	public partial class MiscellaneousWorkOrderCost : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
-		/// <summary>
-		/// This class maps one row of dbo.MiscellaneousWorkOrderCost, which belongs to one
-		/// CostCenter and is referenced by DemandMiscellaneousWorkOrderCost rows through their
-		/// MiscellaneousWorkOrderCostID.
-		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
 		private System.Guid _Id;

@@ -9,15 +9,15 @@ namespace WOResourceEntities {
 	using System.ComponentModel;
 	using System;
 	
+	/// <summary>
+	/// Maps one row of dbo.Demand: a cost demand tying a work order to an expense category. A
+	/// single empty-name PropertyChangingEventArgs is shared by every instance, so changing
+	/// notifications never say which property is about to change.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Demand")]
 	public partial class Demand : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
-		/// <summary>
-		/// Maps one row of dbo.Demand: a cost demand tying a work order to an expense category. A
-		/// single empty-name PropertyChangingEventArgs is shared by every instance, so changing
-		/// notifications never say which property is about to change.
-		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
 		private System.Guid _Id;
@@ -478,14 +478,14 @@ namespace WOResourceEntities {
 		}
 	}
 	
+	/// <summary>
+	/// Maps one row of dbo.DemandWorkOrderExpenseModelEntry. Both keys are nullable, so a row
+	/// may have neither link.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DemandWorkOrderExpenseModelEntry")]
 	public partial class DemandWorkOrderExpenseModelEntry : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
-		/// <summary>
-		/// Maps one row of dbo.DemandWorkOrderExpenseModelEntry. Both keys are nullable, so a row
-		/// may have neither link.
-		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
 		private System.Guid _Id;
@@ -637,14 +637,14 @@ namespace WOResourceEntities {
 		}
 	}
 	
+	/// <summary>
+	/// Maps one row of dbo.WorkOrderExpenseCategory, the one side of its demands and
+	/// expense-model entries.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.WorkOrderExpenseCategory")]
 	public partial class WorkOrderExpenseCategory : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
-		/// <summary>
-		/// Maps one row of dbo.WorkOrderExpenseCategory, the one side of its demands and
-		/// expense-model entries.
-		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
 		private System.Guid _Id;
