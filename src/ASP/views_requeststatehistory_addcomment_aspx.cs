@@ -42,7 +42,7 @@ public partial class views_requeststatehistory_addcomment_aspx : global::System.
         @__w.Write("\r\n\t");
         // The request number comes from ViewData["RequestNumber"], so the controller must supply
         // it for the title and the header at line 301.
-        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Request {0}", (object)( ViewData["RequestNumber"] )));
+        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Request {0}", ViewData["RequestNumber"]));
         @__w.Write("\r\n");
     }
     
@@ -53,7 +53,7 @@ public partial class views_requeststatehistory_addcomment_aspx : global::System.
 
     private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Request {0}", (object)( ViewData["RequestNumber"] )));
+        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Request {0}", ViewData["RequestNumber"]));
         @__w.Write("\r\n");
     }
     

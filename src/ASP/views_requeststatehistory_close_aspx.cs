@@ -38,7 +38,7 @@ public class views_requeststatehistory_close_aspx : global::System.Web.Mvc.ViewP
     
     private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Close Request {0}", (object)( ViewData["RequestNumber"] )));
+        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Close Request {0}", ViewData["RequestNumber"]));
         @__w.Write("\r\n");
     }
     
@@ -49,7 +49,7 @@ public class views_requeststatehistory_close_aspx : global::System.Web.Mvc.ViewP
 
     private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Close Request {0}", (object)( ViewData["RequestNumber"] )));
+        @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Close Request {0}", ViewData["RequestNumber"]));
         @__w.Write("\r\n");
     }
     

@@ -49,7 +49,7 @@ public class views_workorder_view_aspx : global::System.Web.Mvc.ViewPage<WorkOrd
         @__w.Write("\r\n\t");
         // The same title text is written in the header at line 57. Keep both in step when the
         // wording changes.
-        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("View WorkOrder {0}", (object)(this.Model.Number))));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("View WorkOrder {0}", this.Model.Number)));
         @__w.Write("\r\n");
     }
     
@@ -60,7 +60,7 @@ public class views_workorder_view_aspx : global::System.Web.Mvc.ViewPage<WorkOrd
 
     private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("View WorkOrder {0}", (object)(this.Model.Number))));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("View WorkOrder {0}", this.Model.Number)));
         @__w.Write("&nbsp;<a href=\"#History\">");
         @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("History")));
         @__w.Write("</a>");

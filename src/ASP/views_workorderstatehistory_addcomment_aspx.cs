@@ -39,7 +39,7 @@ public class views_workorderstatehistory_addcomment_aspx : global::System.Web.Mv
     
     private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Work Order {0}", (object)( ViewData["WorkOrderNumber"] ))));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Work Order {0}", ViewData["WorkOrderNumber"])));
         @__w.Write("\r\n");
     }
     
@@ -50,7 +50,7 @@ public class views_workorderstatehistory_addcomment_aspx : global::System.Web.Mv
 
     private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Work Order {0}", (object)( ViewData["WorkOrderNumber"] ))));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Work Order {0}", ViewData["WorkOrderNumber"])));
         @__w.Write("\r\n");
     }
     

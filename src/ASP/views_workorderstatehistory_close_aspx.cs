@@ -40,7 +40,7 @@ public class views_workorderstatehistory_close_aspx : global::System.Web.Mvc.Vie
     
     private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Close Work Order {0}", (object)( ViewData["WorkOrderNumber"] ))));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Close Work Order {0}", ViewData["WorkOrderNumber"])));
         @__w.Write("\r\n");
     }
     
@@ -51,7 +51,7 @@ public class views_workorderstatehistory_close_aspx : global::System.Web.Mvc.Vie
 
     private void @__RenderContent2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Close Work Order {0}", (object)( ViewData["WorkOrderNumber"] ))));
+        @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("Close Work Order {0}", ViewData["WorkOrderNumber"])));
         @__w.Write("\r\n");
     }
     
