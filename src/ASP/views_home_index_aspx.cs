@@ -51,7 +51,7 @@ namespace ASP
         }
         private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             @__w.Write("\r\n\t");
-            // Unlike the other pages, this translated title is written without HTML encoding, so
+            // This translated title is written without HTML encoding, so
             // the translation text goes out as markup.
             @__w.Write(Dalsavik.MainBossRemote.T.Text("MainBoss Remote Home"));
             @__w.Write("\r\n");

@@ -41,7 +41,7 @@ public partial class views_requeststatehistory_addcomment_aspx : global::System.
     private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
         // The request number comes from ViewData["RequestNumber"], so the controller must supply
-        // it for the title and the header at line 301.
+        // it for the title and the header (__RenderContent2).
         @__w.Write(global::Dalsavik.MainBossRemote.T.Text("Add Comment to Request {0}", ViewData["RequestNumber"]));
         @__w.Write("\r\n");
     }

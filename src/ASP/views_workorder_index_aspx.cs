@@ -63,7 +63,7 @@ namespace ASP
             @__w.Write("\r\n\t");
 
             #line 2 "..\..\Views\WorkOrder\Index.aspx"
-            // The same translated text appears both as the title and, at line 95, as the visible
+            // The same translated text appears both as the title and, in __RenderContent2, as the visible
             // header.
             @__w.Write(System.Web.HttpUtility.HtmlEncode(Dalsavik.MainBossRemote.T.Text("Assigned WorkOrders")));
 

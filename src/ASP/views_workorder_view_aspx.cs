@@ -47,7 +47,7 @@ public class views_workorder_view_aspx : global::System.Web.Mvc.ViewPage<WorkOrd
     
     private void @__RenderContent1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
         @__w.Write("\r\n\t");
-        // The same title text is written in the header at line 57. Keep both in step when the
+        // The same title text is written in the header (__RenderContent2). Keep both in step when the
         // wording changes.
         @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("View WorkOrder {0}", this.Model.Number)));
         @__w.Write("\r\n");
@@ -64,7 +64,7 @@ public class views_workorder_view_aspx : global::System.Web.Mvc.ViewPage<WorkOrd
         @__w.Write("&nbsp;<a href=\"#History\">");
         @__w.Write(System.Web.HttpUtility.HtmlEncode(global::Dalsavik.MainBossRemote.T.Text("History")));
         @__w.Write("</a>");
-         // Uses the same test as the Resources section at line 144, so the anchor is only offered
+         // Uses the same test as the Resources section in __RenderContent3, so the anchor is only offered
          // when its target exists.
          if (this.Model.Resources.Count > 0) { 
         @__w.Write("&nbsp;<a href=\"#Resources\">");
@@ -211,7 +211,7 @@ public class views_workorder_view_aspx : global::System.Web.Mvc.ViewPage<WorkOrd
          // Input_42, and the posted values are matched back by these names.
          foreach (var item in Model.Resources) { string checkboxId = string.Format("CheckBox_{0}", item.Id); string inputId = string.Format("Input_{0}", item.Id); 
         @__w.Write("\r\n\t\t<tr class=\"Info\">\r\n\t\t\t<td>");
-        // The same condition guards the input cell at line 179. Both must stay identical so the
+        // The same condition guards the input cell just below. Both must stay identical so the
         // checkbox and its textbox always appear together.
         @__w.Write(System.Web.HttpUtility.HtmlEncode(item.CanBeActualized && Model.CurrentWorkOrderStateHistory.WorkOrderState.FilterAsOpen.Value ? global::System.Web.Mvc.Html.InputExtensions.CheckBox(this.Html, checkboxId) : global::System.Web.Mvc.MvcHtmlString.Create("&nbsp;")));
         @__w.Write("</td>\r\n\t\t\t");
