@@ -19,8 +19,8 @@ public partial class ApplicationBrowserCapabilitiesFactory : BrowserCapabilities
         // in, so every value set here is seen by the per-model checks called further down.
         IDictionary csdict = browserCaps.Capabilities;
         // The identity text is read from the capabilities dictionary, not from the headers
-        // parameter. The "as" style cast gives null if the key is absent or holds something other
-        // than a String.
+        // parameter. The cast gives null if the key is absent, and throws InvalidCastException if
+        // it holds something other than a String.
         String userAgent = (String)csdict["_support_deviceIdentity"];
         // The worker is bound to browserCaps so that "${...}" names used with its indexer resolve
         // to groups from the last successful ProcessRegex call.

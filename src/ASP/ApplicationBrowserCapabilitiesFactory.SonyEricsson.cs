@@ -61,10 +61,10 @@ namespace ASP {
             // kept. For example, "SonyEricssonK800i/R1KG" gives "K800i", and "sonyericsson w810i;"
             // gives "w810i". Settings that test this value must allow for either case, since the
             // pattern itself ignores case.
-            dictionary[@"mobileDeviceModel"] = (object)(regexWorker["${DeviceName}"]);
+            dictionary[@"mobileDeviceModel"] = regexWorker["${DeviceName}"];
             // The same name is kept under a support key as well as the public one. Later checks
             // can then read it even if something else replaces "mobileDeviceModel".
-            dictionary[@"_support_mobileDeviceModel"] = (object)(regexWorker["${DeviceName}"]);
+            dictionary[@"_support_mobileDeviceModel"] = regexWorker["${DeviceName}"];
             // The chain uses short-circuit &&, so model checks run strictly left to right and stop
             // at the first one that returns true. A model check earlier in the list wins over any
             // later one that would also match the same identity. Moving, inserting or removing an
